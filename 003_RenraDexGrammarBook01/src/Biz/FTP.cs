@@ -1,0 +1,281 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using BytesRoad.Net.Ftp;
+using System.Windows.Forms;
+
+
+namespace RenraDex.Grammar.Book01.Biz
+{
+    public class FTP
+    {
+        FtpClient ftp = null;
+        private NBox DataBox = new NBox();
+
+        public FTP()
+        {
+            
+        }
+
+        private static void SetupTraceListener()
+        {
+            string fileName = ConstructFileName("NSTrace_uCS.txt");
+            BytesRoad.Diag.NSTraceOptions.Level = TraceLevel.Error;
+            TextWriterTraceListener t = new TextWriterTraceListener(fileName);
+            BytesRoad.Diag.NSTraceOptions.Listeners.Add(t);
+            BytesRoad.Diag.NSTraceOptions.AutoFlush = true;
+        }
+
+
+        private static string ConstructFileName(string fileName)
+        {
+            string result = ".\\" + fileName;
+            try
+            {
+                Process process = Process.GetCurrentProcess();
+                ProcessModule mainModule = process.MainModule;
+                string filePath = Path.GetDirectoryName(mainModule.FileName);
+                if (!filePath.EndsWith("\\") && !filePath.EndsWith("/"))
+                    filePath += "\\";
+                result = filePath + fileName;
+            }
+            catch (Exception x)
+            {
+                Console.WriteLine("Warning: Can't construct the file path: {0}",
+                    x.ToString());
+            }
+            return result;
+        }
+
+
+        private static bool IsPlainFileName(string name)
+        {
+            if (string.IsNullOrEmpty(name) || name == "." || name == "..")
+                return false;
+            return name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
+        }
+
+        //로컬에 디렉토리 가 없으면 생성
+        public void CopyFolder(string sourceFolder, string destFolder)
+        {
+            if (!Directory.Exists(destFolder))
+                Directory.CreateDirectory(destFolder);
+            string[] files = Directory.GetFiles(sourceFolder);
+            string[] folders = Directory.GetDirectories(sourceFolder);
+            foreach (string file in files)
+            {
+                string name = Path.GetFileName(file);
+                string dest = Path.Combine(destFolder, name);
+                File.Copy(file, dest, true);
+            }
+        }
+
+        public NBox DowloadList()
+        {
+            int timeout = 10000;
+
+            try
+            {
+                SetupTraceListener();
+                string string_ip = SystemInfo.AutoupdateServerIP;
+                int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
+                ftp = new FtpClient();
+                ftp.PassiveMode = true;
+                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
+
+                int cnt = 0;
+                foreach (FtpItem item in ftp.GetDirectoryList(10000, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
+                {
+                    if (item.ItemType.ToString() == "File")
+                    {
+                        DataBox.Add("FileName", item.Name);
+                        cnt++;
+                    }
+                }
+                DataBox.Set("FileCnt", cnt);
+                ftp.Disconnect(timeout);
+
+                if (ftp != null)
+                    ftp.Dispose();
+
+                return DataBox;
+            }
+            catch (FtpErrorException ex)
+            {
+                if (ftp.IsConnected)
+                    ftp.Disconnect(timeout);
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+        }
+
+        public FtpClient ConnectFtp()
+        {
+            int timeout = 10000;
+            try
+            {
+                SetupTraceListener();
+                string string_ip = SystemInfo.AutoupdateServerIP;
+                int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
+                ftp = new FtpClient();
+                ftp.PassiveMode = true;
+                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
+                return ftp;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+        }
+
+        public void DisConnectFtp(FtpClient ftp)
+        {
+            int timeout = 10000;
+            try
+            {
+                ftp.Disconnect(timeout);
+
+                if (ftp != null)
+                    ftp.Dispose();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+
+        public bool DownloadApplication()
+        {
+            int timeout = 10000;
+
+            try
+            {
+                SetupTraceListener();
+                string string_ip = SystemInfo.AutoupdateServerIP;
+                int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
+                ftp = new FtpClient();
+                ftp.PassiveMode = true;
+                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
+
+                foreach (FtpItem item in ftp.GetDirectoryList(10000, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
+                {
+                    if (item.ItemType.ToString() == "File" && IsPlainFileName(item.Name.ToString()))
+                    {
+                        ftp.GetFile(timeout, Application.StartupPath.Replace("JACareBackup","") + item.Name.ToString(), SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + item.Name.ToString());
+                    }
+
+                }
+                ftp.Disconnect(timeout);
+
+                if (ftp != null)
+                    ftp.Dispose();
+
+                return true;
+            }
+            catch (FtpErrorException ex)
+            {
+                if (ftp.IsConnected)
+                    ftp.Disconnect(timeout);
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+        }
+
+        public bool UploadApplication()
+        {
+            int timeout = 10000;
+            try
+            {
+                SetupTraceListener();
+                string string_ip = SystemInfo.AutoupdateServerIP;
+                int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
+                ftp = new FtpClient();
+                ftp.PassiveMode = true;
+                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
+
+                // 실행 폴더의 파일 목록을 구합니다. 
+                string[] files = Directory.GetFiles(Application.StartupPath);
+
+                foreach (string file in files)
+                {
+                    // 파일명만 구합니다. 
+                    string name = Path.GetFileName(file);
+
+                    if (!name.ToUpper().Contains("VSHOST"))
+                    {
+                        ftp.PutFile(timeout, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + name, name);
+                        ftp.PutFile(timeout, "/ApplicationDownload/" + name, name);
+                    }
+                }
+
+                ftp.Disconnect(timeout);
+
+                if (ftp != null)
+                    ftp.Dispose();
+
+                
+                return true;
+            }
+            catch (FtpErrorException)
+            {
+                if (ftp.IsConnected)
+                    ftp.Disconnect(timeout);
+
+                return false;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        public void DownloadFile(string DownloadFullFileName, string SaveFullFileName)
+        {
+            int timeout = 10000;
+            try
+            {
+                SetupTraceListener();
+                string string_ip = SystemInfo.AutoupdateServerIP;
+                int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
+                ftp = new FtpClient();
+                ftp.PassiveMode = true;
+                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
+
+                //FTP Download
+                ftp.GetFile(timeout, SaveFullFileName, DownloadFullFileName);
+
+                ftp.Disconnect(timeout);
+                
+                if (ftp != null)
+                    ftp.Dispose();
+            }
+            catch (FtpErrorException ex)
+            {
+                if (ftp.IsConnected)
+                    ftp.Disconnect(timeout);
+                MessageBox.Show(ex.Message);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace RenraDex.Grammar.Book01.Biz
+{
+    public class SystemInfo
+    {
+        public SystemInfo()
+        {
+            
+        }
+        
+
+
+        /// <summary>
+        /// AutoupdateServerIP
+        /// </summary>
+        static public string AutoupdateServerIP = "203.0.113.53";
+
+        /// <summary>
+        /// AutoupdateServerPort
+        /// </summary>
+        static public string AutoupdateServerPort = "21";
+
+        /// <summary>
+        /// AutoupdateServerUserID
+        /// </summary>
+        static public string AutoupdateServerUserID = "FTP_User";
+
+        /// <summary>
+        /// AutoupdateServerUserPW
+        /// </summary>
+        static public string AutoupdateServerUserPW = "YOUR_FTP_PASSWORD";
+
+        /// <summary>
+        /// AutoupdateServerDir_Grammar_Ssac_01
+        /// </summary>
+        static public string AutoupdateServerDir_Grammar_Ssac_01 = "/00_FTP_Autoupdate/Grammar_Ssac_01/";
+
+        /// <summary>
+        /// ApplicationName
+        /// </summary>
+        static public string ApplicationName = Path.GetFileName(Application.ExecutablePath);
+
+        /// <summary>
+        /// ApplicationPath
+        /// </summary>
+        static public string ApplicationPath = Application.StartupPath + @"\";
+
+        /// <summary>
+        /// UpdaterFileNmae
+        /// </summary>
+        static public string UpdaterFileNmae = "GrammarSSac01_Updater.exe";
+
+        /// <summary>
+        /// UpdaterFullName
+        /// </summary>
+        static public string UpdaterFullName = Application.StartupPath + @"\" + UpdaterFileNmae;
+         
+    }
+
+}
