@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -22,7 +23,7 @@ namespace autoupdate
         {
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             string tempZipPath = Path.Combine(baseDir, "update_temp.zip");
-            string updateUrl = "https://downloads.example/download/grammar/문법출제메이커_update.zip";
+            string updateUrl = ConfigurationManager.AppSettings["UpdateUrl"] ?? "https://downloads.example/download/grammar/문법출제메이커_update.zip";
             string mainAppName = "문법 출제 메이커";
             string mainExePath = Path.Combine(baseDir, mainAppName + ".exe");
 

@@ -171,7 +171,7 @@ namespace RenraDex.Grammar.Book01.Biz
                 {
                     if (item.ItemType.ToString() == "File" && IsPlainFileName(item.Name.ToString()))
                     {
-                        ftp.GetFile(timeout, Application.StartupPath.Replace("JACareBackup","") + item.Name.ToString(), SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + item.Name.ToString());
+                        ftp.GetFile(timeout, Path.Combine(Application.StartupPath.Replace("JACareBackup",""), item.Name.ToString()), SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + item.Name.ToString());
                     }
 
                 }

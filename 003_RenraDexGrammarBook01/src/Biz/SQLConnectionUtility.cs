@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
@@ -36,8 +37,8 @@ namespace RenraDex.Grammar.Book01.Biz
 
         private static string getConnString()
         {
-            string realServer = "Database=playRvenglish;Server=203.0.113.54;User Id=RenraDexDB;Password=YOUR_DB_PASSWORD";
-            string testServer = "Database=LongtermCare2015;Server=203.0.113.20;User Id=sa;Password=YOUR_TEST_DB_PASSWORD";
+            string realServer = ConfigurationManager.AppSettings["RealServer"] ?? "Database=playRvenglish;Server=203.0.113.54;User Id=RenraDexDB;Password=YOUR_DB_PASSWORD";
+            string testServer = ConfigurationManager.AppSettings["TestServer"] ?? "Database=LongtermCare2015;Server=203.0.113.20;User Id=sa;Password=YOUR_TEST_DB_PASSWORD";
 
             string returnString;
              

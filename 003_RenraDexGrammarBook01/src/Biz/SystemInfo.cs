@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 
@@ -15,12 +16,12 @@ namespace RenraDex.Grammar.Book01.Biz
         /// <summary>
         /// AutoupdateServerIP
         /// </summary>
-        static public string AutoupdateServerIP = "203.0.113.53";
+        static public string AutoupdateServerIP = ConfigurationManager.AppSettings["AutoupdateServerIP"] ?? "203.0.113.53";
 
         /// <summary>
         /// AutoupdateServerPort
         /// </summary>
-        static public string AutoupdateServerPort = "21";
+        static public string AutoupdateServerPort = ConfigurationManager.AppSettings["AutoupdateServerPort"] ?? "21";
 
         /// <summary>
         /// AutoupdateServerUserID

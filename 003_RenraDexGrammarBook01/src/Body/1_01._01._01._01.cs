@@ -14,22 +14,8 @@ namespace RenraDex.Grammar.Book01.Body
     /// <remarks>
     /// <para>기능설명 : 만든 시험지를 DB에 저장하는 기능을 구축합니다.</para>
     /// </remarks>
-    [ComVisibleAttribute(true)]
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    public class Body_01_01_01_01 : RenraDex.Common.BaseForm.Base_Body
+    public partial class Body_01_01_01_01 : RenraDex.Common.BaseForm.Base_Body
     {
-        /// <summary>
-        /// The grammar save calls pass this array as the question file list.
-        /// </summary>
-        string[] Q_HWP_File_Path;
-        /// <summary>
-        /// The vocabulary save calls pass this array as the word list.
-        /// </summary>
-        string[] WORD_ID;
-        /// <summary>
-        /// All name checks, deletes and inserts on this screen go through this object.
-        /// </summary>
-        RenraDex.Common.Biz.AccessDB accDB;
         /// <summary>
         /// 마법사 우측 상단의 문제 저장 버튼을 누를 때 발생하는 이벤트 메소드입니다.
         /// 문제를 저장할 때는 사용자가 이름을 지어야만 합니다. 단, 수정할 경우는

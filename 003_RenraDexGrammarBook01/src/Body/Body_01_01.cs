@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Common.Biz;
+using RenraDex.Common.Biz;
 using RenraDex.Common.BaseForm;
 using RenraDex.Grammar.UserControls.Button;
 

@@ -865,7 +865,7 @@ namespace RenraDex.Grammar.Book01.Body
                     {
                         textBox1.Text += "0";
                     }
-                    if (j < 12)
+                    if (j < 8)
                     {
                         textBox1.Text += ",";
                     }

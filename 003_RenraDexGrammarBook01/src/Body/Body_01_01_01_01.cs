@@ -19,7 +19,7 @@ namespace RenraDex.Grammar.Book01.Body
         /// <summary>
         /// Unlike the other fields, this comment states that null here means there is no question.
         /// </summary>
-        object axHwpCtrl1;                          //문제1에 PRINT CONROL변수 - 이 변수가 null이면 문제가 없는것이다.
+        dynamic axHwpCtrl1;                          //문제1에 PRINT CONROL변수 - 이 변수가 null이면 문제가 없는것이다.
         string[] Q_HWP_File_Path;                   //30개의 문제의 경로                    
         string[] A_HWP_File_Path;                   //30개의 정답의 경로
         string[] Q_HTM_File_Path;                   //문제(HTML)
@@ -612,7 +612,7 @@ namespace RenraDex.Grammar.Book01.Body
                 Q_Browser[i].DocumentText = MakeHTML(Q_HTM_File_Path[i], i, "QUESTION");
                 A_Browser[i].DocumentText = MakeHTML(A_HTM_File_Path[i], i, "ANSWER");
 
-                Question_Unit_Name[i].Text = "";
+                Question_Unit_Name[i].Text = Q_HWP_UNIT_NAME[i];
                 Question_Unit_Name[i].Visible = true;
                 Question_Number[i].Visible = true;
                 Q_Browser[i].Visible = true;

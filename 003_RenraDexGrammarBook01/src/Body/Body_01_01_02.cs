@@ -74,28 +74,28 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void setPb_BG_Enter()
         {
-            img_PB_GB_Enter[0] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_01.jpg");
-            img_PB_GB_Enter[1] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_02.jpg");
-            img_PB_GB_Enter[2] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_03.jpg");
-            img_PB_GB_Enter[3] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_04.jpg");
-            img_PB_GB_Enter[4] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_05.jpg");
-            img_PB_GB_Enter[5] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_06.jpg");
-            img_PB_GB_Enter[6] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_07.jpg");
-            img_PB_GB_Enter[7] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_08.jpg");
-            img_PB_GB_Enter[8] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_09.jpg");
+            img_PB_GB_Enter[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01.jpg"));
+            img_PB_GB_Enter[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02.jpg"));
+            img_PB_GB_Enter[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03.jpg"));
+            img_PB_GB_Enter[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04.jpg"));
+            img_PB_GB_Enter[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05.jpg"));
+            img_PB_GB_Enter[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06.jpg"));
+            img_PB_GB_Enter[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07.jpg"));
+            img_PB_GB_Enter[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08.jpg"));
+            img_PB_GB_Enter[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09.jpg"));
         }
 
         private void setPb_BG_Leave()
         {
-            img_PB_GB_Leave[0] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_01_hover.jpg");
-            img_PB_GB_Leave[1] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_02_hover.jpg");
-            img_PB_GB_Leave[2] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_03_hover.jpg");
-            img_PB_GB_Leave[3] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_04_hover.jpg");
-            img_PB_GB_Leave[4] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_05_hover.jpg");
-            img_PB_GB_Leave[5] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_06_hover.jpg");
-            img_PB_GB_Leave[6] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_07_hover.jpg");
-            img_PB_GB_Leave[7] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_08_hover.jpg");
-            img_PB_GB_Leave[8] = Image.FromFile(cf.DIR_App_Img+"\\step3_btn_check_09_hover.jpg");
+            img_PB_GB_Leave[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01_hover.jpg"));
+            img_PB_GB_Leave[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02_hover.jpg"));
+            img_PB_GB_Leave[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03_hover.jpg"));
+            img_PB_GB_Leave[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04_hover.jpg"));
+            img_PB_GB_Leave[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05_hover.jpg"));
+            img_PB_GB_Leave[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06_hover.jpg"));
+            img_PB_GB_Leave[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07_hover.jpg"));
+            img_PB_GB_Leave[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08_hover.jpg"));
+            img_PB_GB_Leave[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09_hover.jpg"));
         }
 
         private void setdg_Select_Unit()

@@ -93,7 +93,7 @@ namespace RenraDex.Grammar.Book01.Body
                 btnChapter[i].FlatStyle = System.Windows.Forms.FlatStyle.Flat;
                 btnChapter[i].FlatAppearance.BorderSize = 0;
                 btnChapter[i].TabStop = false;
-                btnChapter[i].BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\voca_new_exam_btn" + cntName + ".jpg");
+                btnChapter[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + cntName + ".jpg"));
                 btnChapter[i].Click += new System.EventHandler(btnChapter_ClickEvent);
                 btnChapter[i].MouseEnter += new System.EventHandler(btnChapter_MouseEnter);
                 btnChapter[i].MouseLeave += new System.EventHandler(btnChapter_MouseLeave);
@@ -142,7 +142,7 @@ namespace RenraDex.Grammar.Book01.Body
 
             if ("OFF".Equals(btn.Tag.ToString()))
             {
-                btn.BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\voca_new_exam_btn" + btnName + "_hover.jpg");
+                btn.BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + btnName + "_hover.jpg"));
                 btn.Tag = "ON";
 
                 // The running total is parsed back from the label's own formatted text, so the
@@ -153,7 +153,7 @@ namespace RenraDex.Grammar.Book01.Body
             }
             else
             {
-                btn.BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\voca_new_exam_btn" + btnName + ".jpg");
+                btn.BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + btnName + ".jpg"));
                 btn.Tag = "OFF";
 
                 lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) - cntType1);

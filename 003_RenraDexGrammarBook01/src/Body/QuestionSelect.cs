@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using Common.BaseForm; 
+using RenraDex.Common.BaseForm; 
  
 using RenraDex.Grammar.Book01.Biz;
 

@@ -1,5 +1,5 @@
 using RenraDex.Common.BaseForm;
-using RenraDex.Grammar.Common;
+using RenraDex.Common.Biz;
 using System;
 using System.Windows.Forms;
 

@@ -21,7 +21,7 @@ namespace RenraDex.Grammar
                 private void AddQuestionSetCtrl()
                 {
                     pnlQuestionType3TitleImg = new Panel();
-                    pnlQuestionType3TitleImg.BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\preview_Word_Title.jpg");
+                    pnlQuestionType3TitleImg.BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "preview_Word_Title.jpg"));
                     pnlQuestionType3TitleImg.Name = "pnlWordTitle";
                     pnlQuestionType3TitleImg.Parent = pnlHwpImg;
                     pnlQuestionType3TitleImg.Size = new Size(300, 16);
@@ -35,7 +35,7 @@ namespace RenraDex.Grammar
                         Question_Number[i] = new PictureBox();
                         Question_Number[i].Name = "HwpPrevNumber_" + i.ToString();
                         Question_Number[i].Parent = this.pnlHwpImg;
-                        Question_Number[i].Load(cf.DIR_App_Img + @"\num" + (i + 1).ToString("D2") + ".gif");
+                        Question_Number[i].Load(System.IO.Path.Combine(cf.DIR_App_Img, "num" + (i + 1).ToString("D2") + ".gif"));
                         Question_Number[i].SizeMode = PictureBoxSizeMode.AutoSize;
 
                         Question_Unit_Name[i] = new Label();
@@ -77,7 +77,7 @@ namespace RenraDex.Grammar
                         HwpPrevButton1[i].FlatStyle = FlatStyle.Flat;
                         HwpPrevButton1[i].FlatAppearance.BorderSize = 0;
                         HwpPrevButton1[i].TabStop = false;
-                        HwpPrevButton1[i].BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\step4_btn_pre.jpg");
+                        HwpPrevButton1[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step4_btn_pre.jpg"));
                         HwpPrevButton1[i].Click += new System.EventHandler(HwpPrevButton1_ClickEvent);
                         HwpPrevButton1[i].MouseEnter += new System.EventHandler(HwpPrevButton_MouseEnter);
                         HwpPrevButton1[i].MouseLeave += new System.EventHandler(HwpPrevButton_MouseLeave);
@@ -89,7 +89,7 @@ namespace RenraDex.Grammar
                         HwpPrevButton2[i].FlatStyle = FlatStyle.Flat;
                         HwpPrevButton2[i].FlatAppearance.BorderSize = 0;
                         HwpPrevButton2[i].TabStop = false;
-                        HwpPrevButton2[i].BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\step4_btn_next.jpg");
+                        HwpPrevButton2[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step4_btn_next.jpg"));
                         HwpPrevButton2[i].Click += new System.EventHandler(HwpPrevButton2_ClickEvent);
                         HwpPrevButton2[i].MouseEnter += new System.EventHandler(HwpPrevButton_MouseEnter);
                         HwpPrevButton2[i].MouseLeave += new System.EventHandler(HwpPrevButton_MouseLeave);
@@ -101,7 +101,7 @@ namespace RenraDex.Grammar
                         HwpPrevButton3[i].FlatStyle = FlatStyle.Flat;
                         HwpPrevButton3[i].FlatAppearance.BorderSize = 0;
                         HwpPrevButton3[i].TabStop = false;
-                        HwpPrevButton3[i].BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\step4_btn_num_move.jpg");
+                        HwpPrevButton3[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step4_btn_num_move.jpg"));
                         HwpPrevButton3[i].Click += new System.EventHandler(HwpPrevButton3_ClickEvent);
                         HwpPrevButton3[i].MouseEnter += new System.EventHandler(HwpPrevButton_MouseEnter);
                         HwpPrevButton3[i].MouseLeave += new System.EventHandler(HwpPrevButton_MouseLeave);
@@ -113,7 +113,7 @@ namespace RenraDex.Grammar
                         HwpPrevButton4[i].FlatStyle = FlatStyle.Flat;
                         HwpPrevButton4[i].FlatAppearance.BorderSize = 0;
                         HwpPrevButton4[i].TabStop = false;
-                        HwpPrevButton4[i].BackgroundImage = Image.FromFile(cf.DIR_App_Img + @"\step4_btn_other.jpg");
+                        HwpPrevButton4[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step4_btn_other.jpg"));
                         HwpPrevButton4[i].Click += new System.EventHandler(HwpPrevButton4_ClickEvent);
                         HwpPrevButton4[i].MouseEnter += new System.EventHandler(HwpPrevButton_MouseEnter);
                         HwpPrevButton4[i].MouseLeave += new System.EventHandler(HwpPrevButton_MouseLeave);
@@ -465,9 +465,7 @@ namespace RenraDex.Grammar
                         //HWP Control이 NULL인 경우만
                         if (axHwpCtrl1 == null)
                         {
-                            Type hwpObjectType;
-                            hwpObjectType = System.Type.GetTypeFromProgID("HWPFrame.HwpObject");
-                            axHwpCtrl1 = Activator.CreateInstance(hwpObjectType);
+                            axHwpCtrl1 = Microsoft.VisualBasic.Interaction.CreateObject("HWPFrame.HwpObject");
 
                             string sFuncName = "FilePathChecker";
 
