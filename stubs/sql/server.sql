@@ -19,7 +19,8 @@ RETURNS SETOF tb_member AS $$
 $$ LANGUAGE sql;
 
 -- 그 프로그램과 학년의 버전 행
-CREATE OR REPLACE FUNCTION usp_GetVersion(application_id integer, grade_id integer)
+DROP FUNCTION IF EXISTS usp_GetVersion(integer, integer);
+CREATE FUNCTION usp_GetVersion("APPLICATION_ID" integer, "GRADE_ID" integer)
 RETURNS SETOF tb_version AS $$
     SELECT * FROM tb_version v WHERE v.application_id = $1 AND v.grade_id = $2
 $$ LANGUAGE sql;
