@@ -39,8 +39,10 @@ namespace RenraDex.Tests
                 handled.Add(f);
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Shown.Add(f.GetType().Name + ": " + (text != null ? text.GetValue(f) : f.Text));
-                if (answers.Count > 0) answers.Dequeue()(f);
-                else f.DialogResult = DialogResult.Cancel;
+                // 타이머 밖에서 답한다: 답이 띄운 창에도 타이머가 다시 돌아야 한다.
+                Form target = f;
+                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Reply(DialogResult.Cancel);
+                f.BeginInvoke(new Action(() => answer(target)));
             }
         }
 
@@ -141,6 +143,34 @@ namespace RenraDex.Tests
         public static Base_Body Body(MainForm main)
         {
             return (Base_Body)Get(main, "body");
+        }
+
+        /// <summary>출제 설정을 QuestionSelect 에 두고 미리보기 화면을 메인 창에 띄운다 (화면들이 FormChange 로 하는 일).</summary>
+        public static RenraDex.Grammar.Book01.Body.Body_01_01_01_01 Draw(MainForm main, int rangeType, int type1, int type2, string range, bool excludeUsed = false)
+        {
+            RenraDex.Grammar.Book01.Body.QuestionSelect.QuestionRangeType = rangeType;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.QuestionCnt = type1 + type2;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.QuestionType1Cnt = type1;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.QuestionType2Cnt = type2;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.Chapter_Unit = range;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.Word_Chapter = range;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.TextBook_Unit = null;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.ExistQuestion = excludeUsed;
+            RenraDex.Grammar.Book01.Body.QuestionSelect.MyPaperName = "";
+            RenraDex.Grammar.Book01.Body.QuestionSelect.DB_PaperName = "";
+            RenraDex.Grammar.Book01.Body.QuestionSelect.SchoolName = "한빛학원";
+            RenraDex.Grammar.Book01.Body.QuestionSelect.PaperName = "1학기 중간";
+            RenraDex.Grammar.Book01.Body.QuestionSelect.ExamDate = "2026-12-20";
+            var preview = new RenraDex.Grammar.Book01.Body.Body_01_01_01_01();
+            main.ShowBody(preview, rangeType == 3 ? "어휘" : "");
+            Settle();
+            return preview;
+        }
+
+        /// <summary>미리보기의 문항 ID 들 (슬롯 순서)</summary>
+        public static string[] Ids(Form preview)
+        {
+            return Array.ConvertAll((string[])Get(preview, "Q_HWP_File_Path"), p => p == null ? null : Path.GetFileName(p.Replace('\\', '/')).Replace("_Q.hwp", ""));
         }
 
         public static void SetLevel(string level)
