@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Collections.Specialized;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -173,11 +172,18 @@ namespace RenraDex.Tests
             return Array.ConvertAll((string[])Get(preview, "Q_HWP_File_Path"), p => p == null ? null : Path.GetFileName(p.Replace('\\', '/')).Replace("_Q.hwp", ""));
         }
 
+        /// <summary>설정 CD_LEVEL 을 바꾼다 (테스트 설정 파일).</summary>
         public static void SetLevel(string level)
         {
-            NameValueCollection settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false);
-            settings["CD_LEVEL"] = level;
+            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+            if (config.AppSettings.Settings["CD_LEVEL"].Value == level) return;
+            config.AppSettings.Settings["CD_LEVEL"].Value = level;
+            config.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            // Mono 는 RefreshSection 뒤에도 읽어 둔 설정을 쓰므로 그것을 버린다.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, null);
         }
 
         public static string DataDir
