@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -119,7 +120,12 @@ namespace RenraDex.Tests
         {
             if (timer == null)
             {
-                Application.ThreadException += (s, e) => Errors.Add(e.Exception);
+                Application.ThreadException += (s, e) =>
+                {
+                    // 예외가 나면 열린 모달 창을 닫아 테스트가 멈추지 않고 실패하게 한다.
+                    Errors.Add(e.Exception);
+                    foreach (Form f in AllForms().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
+                };
                 timer = new Timer { Interval = 20 };
                 timer.Tick += Tick;
                 timer.Start();

@@ -36,7 +36,8 @@ namespace RenraDex.Tests
         public void Dispose()
         {
             web.Kill();
-            Run("pkill", "-f " + dir);
+            Run("pkill", "-KILL -f " + dir);
+            Thread.Sleep(300);
             Directory.Delete(dir, true);
             Directory.Delete(www, true);
         }
