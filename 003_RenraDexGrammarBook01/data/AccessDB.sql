@@ -1,4 +1,4 @@
--- 문법 출제 메이커 로컬 DB 스키마 (SQLite). data\RenraDex.db 가 없을 때 AccessDB 가 이 파일로 만든다.
+-- 로컬 DB 스키마 (SQLite). 키는 대소문자를 가리지 않고 비교한다 (COLLATE NOCASE). data\RenraDex.db 가 없을 때 AccessDB 가 이 파일로 만든다.
 
 -- 마지막으로 저장한 학교명/시험지명 (한 행)
 CREATE TABLE PAPER_NAME_INFO (
@@ -16,13 +16,13 @@ CREATE TABLE QUESTION (
     Q_UNIT          TEXT,                       -- UU
     CHAPTER_NAME    TEXT,
     UNIT_NAME       TEXT,
-    Q_TEXTBOOK      TEXT,                       -- 교과서 이름 (CommonFunction.getBookName)
+    Q_TEXTBOOK      TEXT COLLATE NOCASE,        -- 교과서 이름 (CommonFunction.getBookName)
     Q_LESSON        TEXT COLLATE NOCASE         -- Lesson1 ...
 );
 
 -- 어휘 문제은행
 CREATE TABLE WORD (
-    WORD_ID   TEXT PRIMARY KEY,
+    WORD_ID   TEXT PRIMARY KEY COLLATE NOCASE,
     W_LEVEL   TEXT NOT NULL,
     W_CHAPTER TEXT NOT NULL,                    -- 01 ~ 12
     WORD_ENG  TEXT,
@@ -31,7 +31,7 @@ CREATE TABLE WORD (
 
 -- 내 시험지
 CREATE TABLE MY_PAPER (
-    PAPER_NAME     TEXT PRIMARY KEY,
+    PAPER_NAME     TEXT PRIMARY KEY COLLATE NOCASE,
     PAPER_TYPE     TEXT,                        -- 문법1 (교과서), 문법2 (단원), 어휘
     QUESTION_CNT   INTEGER,
     REGDATE        TEXT,                        -- yyyy-MM-dd HH:mm:ss
@@ -42,13 +42,13 @@ CREATE TABLE MY_PAPER (
 );
 
 CREATE TABLE MY_PAPER_QUESTION (
-    PAPER_NAME    TEXT NOT NULL,
+    PAPER_NAME    TEXT NOT NULL COLLATE NOCASE,
     SEQ           INTEGER NOT NULL,
     Q_QUESTION_ID TEXT COLLATE NOCASE
 );
 
 CREATE TABLE MY_PAPER_WORD (
-    PAPER_NAME TEXT NOT NULL,
+    PAPER_NAME TEXT NOT NULL COLLATE NOCASE,
     SEQ        INTEGER NOT NULL,
-    WORD_ID    TEXT
+    WORD_ID    TEXT COLLATE NOCASE
 );
