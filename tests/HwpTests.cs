@@ -59,7 +59,7 @@ namespace RenraDex.Tests
             Assert.Contains("\r1. A1 문항\rA1 해설\r\r\r", doc);
             Assert.Contains("[서술형]\r2. W1 문항\r해설 파일을 찾을 수 없습니다 \r", doc);
             Assert.True(File.Exists(Path.Combine(previewDir, "preview.hwp")));
-            Assert.Equal(1, Ui.Get(p, "cboViewType") is ComboBox c ? c.SelectedIndex : -1);
+            Assert.Equal(1, ((ComboBox)Ui.Get(p, "cboViewType")).SelectedIndex);
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace RenraDex.Tests
 
         static void Tick(object sender, EventArgs e)
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? AllForms() : new Form[0]))
+            foreach (Form f in AllForms().ToList())
             {
                 if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
                 handled.Add(f);
