@@ -32,11 +32,14 @@ namespace RenraDex.Tests
         public void ClosingAsksProgramExitAndClosesOnlyOnYes()
         {
             MainForm main = Ui.Main();
-            Ui.Answer(Ui.Click("pbNo"));
+            Form asked = null;
+            Ui.Answer(Ui.Click("pbNo", f => asked = f));
             main.Close();
             Ui.Settle();
             Assert.False(main.IsDisposed);
             Assert.True(main.Visible);
+            // 닫힌 팝업은 스스로 정리된다 (남으면 프로그램 끝의 종료자에서 Mono 가 예외로 끝난다).
+            Assert.True(asked.IsDisposed);
 
             Ui.Answer(Ui.Click("pbYes"));
             main.Close();

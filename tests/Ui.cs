@@ -41,8 +41,6 @@ namespace RenraDex.Tests
                 Shown.Add(f.GetType().Name + ": " + (text != null ? text.GetValue(f) : f.Text));
                 // 타이머 밖에서 답한다: 답이 띄운 창에도 타이머가 다시 돌아야 한다.
                 Form target = f;
-                // 프로그램은 팝업을 닫기만 하므로, 주인 창보다 먼저 여기서 정리한다 (종료자 순서 문제를 피한다).
-                f.FormClosed += (s, a) => target.BeginInvoke(new Action(target.Dispose));
                 Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : Reply(DialogResult.Cancel);
                 f.BeginInvoke(new Action(() => answer(target)));
             }
@@ -128,14 +126,10 @@ namespace RenraDex.Tests
                     Errors.Add(e.Exception);
                     foreach (Form f in AllForms().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
                 };
-                // 닫힌 창들은 GDI+ 가 살아 있을 때 정리한다 (프로그램 끝의 종료자는 GDI+ 가 내려간 뒤에 돈다).
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { GC.Collect(); GC.WaitForPendingFinalizers(); };
                 timer = new Timer { Interval = 20 };
                 timer.Tick += Tick;
                 timer.Start();
             }
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             Errors.Clear();
             answers.Clear();
             Shown.Clear();
