@@ -3,7 +3,13 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 cluster=$(pg_lsclusters -h | awk 'NR==1 {print $1" "$2}')
-pg_ctlcluster $cluster start >/dev/null 2>&1 || true
+if ! pg_isready -q; then
+    # 기계 이미지에 남은 지난 실행의 잠금/pid 파일은 지금 다른 프로세스의 pid 를 가리킬 수 있다:
+    # postgres 가 떠 있지 않으면 지우고 띄운다.
+    pgrep -x postgres >/dev/null || rm -f /var/run/postgresql/.s.PGSQL.*.lock \
+        "$(pg_lsclusters -h | awk 'NR==1 {print $6}')/postmaster.pid"
+    pg_ctlcluster $cluster start
+fi
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname='renradex'\"" | grep -q 1 \
     || su postgres -c "psql -qc \"CREATE ROLE renradex LOGIN PASSWORD 'renradex'\""
 su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='renradex'\"" | grep -q 1 \
