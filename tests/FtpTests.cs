@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -19,14 +20,14 @@ namespace RenraDex.Tests
         public FtpTests()
         {
             Ui.Reset();
-            SystemInfo.AutoupdateServerUserPW = "YOUR_FTP_PASSWORD";
+            SystemInfo.AutoupdateServerUserPW = ConfigurationManager.AppSettings["AutoupdateServerUserPW"];
             updateDir = Directory.CreateDirectory(root + SystemInfo.AutoupdateServerDir_Grammar_Ssac_01).FullName;
             Directory.CreateDirectory(Path.Combine(root, "ApplicationDownload"));
             Directory.CreateDirectory(Path.Combine(updateDir, "sub"));
             File.WriteAllText(Path.Combine(updateDir, "ftp-test-a.txt"), "새 파일 A");
             File.WriteAllText(Path.Combine(updateDir, "ftp-test-b.txt"), "새 파일 B");
             server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + SystemInfo.AutoupdateServerPort
-                + " -d " + root + " -u FTP_User -P YOUR_FTP_PASSWORD -w") { UseShellExecute = false, RedirectStandardError = true });
+                + " -d " + root + " -u " + ConfigurationManager.AppSettings["AutoupdateServerUserID"] + " -P " + SystemInfo.AutoupdateServerUserPW + " -w") { UseShellExecute = false, RedirectStandardError = true });
             server.ErrorDataReceived += (s, e) => { };
             server.BeginErrorReadLine();
             for (int i = 0; i < 100; i++)
@@ -60,7 +61,7 @@ namespace RenraDex.Tests
             Assert.Equal("새 파일 A", File.ReadAllText(saved));
 
             string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Application.StartupPath;
+            Environment.CurrentDirectory = root;   // 작업 폴더가 달라도 프로그램 폴더의 파일을 올린다
             try { Assert.True(ftp.UploadApplication()); }
             finally { Environment.CurrentDirectory = cwd; }
             Assert.True(File.Exists(Path.Combine(root, "ApplicationDownload", "RenraDex.Tests.dll")));

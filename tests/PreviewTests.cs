@@ -19,7 +19,7 @@ namespace RenraDex.Tests
                 Ui.Question("W1", "서", "010101"), Ui.Question("W2", "서", "010101"),
                 Ui.Word("V1", "01", "apple", "사과"), Ui.Word("V2", "01", "bread", "빵"), Ui.Word("V3", "02", "cat", "고양이"));
             File.WriteAllText(Path.Combine(Ui.DataDir, "question", "A1_Q.htm"), "<BODY>A1 문제 본문</BODY>");
-            File.WriteAllText(Path.Combine(Ui.DataDir, "question", "A1_A.htm"), "<BODY>A1 해설</BODY>");
+            File.WriteAllText(Path.Combine(Ui.DataDir, "question", "A1_A.htm"), "<BODY>A1 해설<BR>둘째 줄<BR>셋째 줄</BODY>");
             main = Ui.Main();
         }
 
@@ -50,6 +50,8 @@ namespace RenraDex.Tests
             Ui.Handler(p, "cboViewType_SelectionChangeCommitted");
             Assert.True(Browsers(p, "A_Browser")[a1].Visible);
             Assert.False(Browsers(p, "A_Browser")[1 - a1].Visible);
+            // 문항 파일이 없는 문제도 버튼이 제 문제 아래에 온다
+            for (int i = 0; i < 3; i++) Assert.True(Buttons(p, 1)[i].Top >= Browsers(p, "Q_Browser")[i].Bottom);
             Assert.Empty(Ui.Shown);
         }
 

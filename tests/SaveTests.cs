@@ -34,6 +34,11 @@ namespace RenraDex.Tests
             return db.getMyPaper_Question_GRAMMAR(name).Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["Q_QUESTION_ID"]).ToArray();
         }
 
+        object Lessons(string name)
+        {
+            return db.SelectMyPaper("2000-01-01", "2100-01-01", name).Tables[0].Rows[0]["ChapterUnit"];
+        }
+
         void Save(Form p, params System.Action<Form>[] answers)
         {
             Ui.Answer(answers);
@@ -87,8 +92,43 @@ namespace RenraDex.Tests
             Assert.Equal("MessageBoxForm: 기존 시험지명과 동일합니다.", Ui.Shown.Last());
             Save(p, Ui.Click("pb_SaveAs"), Name("B반"), Ui.Click("pb_OK"));
             Assert.Equal(Saved("A반"), Saved("B반"));
-            Save(p, Ui.Click("pb_Cancel"));
+
+            // 다른 시험지의 이름으로: 취소하면 그대로, 확인하면 그 시험지를 바꾼다
+            db.InsertMyPaper_GRAMMAR("문법2", new[] { @"x\W1_Q.hwp" }, "C반", "", "", "", "010101:");
+            Save(p, Ui.Click("pb_SaveAs"), Name("C반"), Ui.Reply(DialogResult.Cancel));
+            Assert.Equal(new[] { "W1" }, Saved("C반"));
             Assert.Equal("B반", QuestionSelect.DB_PaperName);
+            Save(p, Ui.Click("pb_SaveAs"), Name("C반"), Ui.Reply(DialogResult.OK), Ui.Click("pb_OK"));
+            Assert.Equal(Saved("B반"), Saved("C반"));
+            Save(p, Ui.Click("pb_Cancel"));
+            Assert.Equal("C반", QuestionSelect.DB_PaperName);
+        }
+
+        [Fact]
+        public void TextbookPaperKeepsItsLessonsWhenUpdatedAndWhenSavedAsAfterLoading()
+        {
+            Ui.SetLevel("02");
+            Ui.FreshDb(Ui.Question("T1", "", "020101", "동아(김)", "Lesson1", "02"), Ui.Question("T2", "", "020101", "동아(김)", "Lesson1", "02"),
+                Ui.Question("T3", "", "020101", "동아(김)", "Lesson1", "02"), Ui.Question("T4", "서", "020101", "동아(김)", "Lesson1", "02"),
+                Ui.Question("T5", "서", "020101", "동아(김)", "Lesson1", "02"));
+            main.MainMenuStrip.Items[0].PerformClick();   // 처음 화면: 이름 없는 새 시험지
+            foreach (string b in new[] { "pb_Menu01", "pb_Menu02", "btnUnit_0_0", "btnAction" })
+            {
+                Ui.Fire(Ui.Body(main).Controls.Find(b, true)[0], "OnClick");
+                Ui.Settle();
+            }
+            Form p = Ui.Body(main);
+            Save(p, Name("교과서"), Ui.Click("pb_OK"));
+            Save(p, Ui.Click("pb_OK"), Ui.Click("pb_OK"));
+            Assert.Equal("'동아(김)LESSON1'", Lessons("교과서"));
+
+            // 내 시험지에서 불러온 시험지를 다른 이름으로
+            Ui.Answer(f => { Ui.Call(f, "dgList_CellClick", Ui.Ctl<DataGridView>(f, "dgList"), new DataGridViewCellEventArgs(0, 0)); Ui.Click("pb_Select")(f); });
+            main.MainMenuStrip.Items[1].PerformClick();
+            Ui.Settle();
+            Save(Ui.Body(main), Ui.Click("pb_SaveAs"), Name("교과서2"), Ui.Click("pb_OK"));
+            Assert.Equal("'동아(김)LESSON1'", Lessons("교과서2"));
+            Assert.Equal(Saved("교과서"), Saved("교과서2"));
         }
 
         [Fact]

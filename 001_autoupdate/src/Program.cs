@@ -33,7 +33,7 @@ namespace autoupdate
                 Process[] procs = Process.GetProcessesByName(mainAppName);
                 foreach (Process p in procs)
                 {
-                    p.WaitForExit(5000); 
+                    p.WaitForExit();
                 }
 
                 // 2. 파일 다운로드

@@ -19,6 +19,8 @@ namespace RenraDex.Grammar.Book01.Biz
 
         private static void SetupTraceListener()
         {
+            // 추적 파일은 처음 한 번만 엽니다.
+            if (BytesRoad.Diag.NSTraceOptions.Listeners.Count > 0) return;
             string fileName = ConstructFileName("NSTrace_uCS.txt");
             BytesRoad.Diag.NSTraceOptions.Level = TraceLevel.Error;
             TextWriterTraceListener t = new TextWriterTraceListener(fileName);
@@ -68,6 +70,8 @@ namespace RenraDex.Grammar.Book01.Biz
                 string dest = Path.Combine(destFolder, name);
                 File.Copy(file, dest, true);
             }
+            foreach (string folder in folders)
+                CopyFolder(folder, Path.Combine(destFolder, Path.GetFileName(folder)));
         }
 
         public NBox DowloadList()
@@ -105,11 +109,14 @@ namespace RenraDex.Grammar.Book01.Biz
             {
                 if (ftp.IsConnected)
                     ftp.Disconnect(timeout);
+                ftp.Dispose();
                 MessageBox.Show(ex.Message);
                 return null;
             }
             catch (Exception ex)
             {
+                if (ftp != null)
+                    ftp.Dispose();
                 MessageBox.Show(ex.Message);
                 return null;
             }
@@ -131,6 +138,8 @@ namespace RenraDex.Grammar.Book01.Biz
             }
             catch (Exception ex)
             {
+                if (ftp != null)
+                    ftp.Dispose();
                 MessageBox.Show(ex.Message);
                 return null;
             }
@@ -186,11 +195,14 @@ namespace RenraDex.Grammar.Book01.Biz
             {
                 if (ftp.IsConnected)
                     ftp.Disconnect(timeout);
+                ftp.Dispose();
                 MessageBox.Show(ex.Message);
                 return false;
             }
             catch (Exception ex)
             {
+                if (ftp != null)
+                    ftp.Dispose();
                 MessageBox.Show(ex.Message);
                 return false;
             }
@@ -219,8 +231,8 @@ namespace RenraDex.Grammar.Book01.Biz
 
                     if (!name.ToUpper().Contains("VSHOST"))
                     {
-                        ftp.PutFile(timeout, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + name, name);
-                        ftp.PutFile(timeout, "/ApplicationDownload/" + name, name);
+                        ftp.PutFile(timeout, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + name, file);
+                        ftp.PutFile(timeout, "/ApplicationDownload/" + name, file);
                     }
                 }
 
@@ -236,11 +248,14 @@ namespace RenraDex.Grammar.Book01.Biz
             {
                 if (ftp.IsConnected)
                     ftp.Disconnect(timeout);
+                ftp.Dispose();
 
                 return false;
             }
             catch (Exception)
             {
+                if (ftp != null)
+                    ftp.Dispose();
                 return false;
             }
         }
@@ -270,10 +285,13 @@ namespace RenraDex.Grammar.Book01.Biz
             {
                 if (ftp.IsConnected)
                     ftp.Disconnect(timeout);
+                ftp.Dispose();
                 MessageBox.Show(ex.Message);
             }
             catch (Exception ex)
             {
+                if (ftp != null)
+                    ftp.Dispose();
                 MessageBox.Show(ex.Message);
             }
         }

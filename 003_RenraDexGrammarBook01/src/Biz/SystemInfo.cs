@@ -26,12 +26,12 @@ namespace RenraDex.Grammar.Book01.Biz
         /// <summary>
         /// AutoupdateServerUserID
         /// </summary>
-        static public string AutoupdateServerUserID = "FTP_User";
+        static public string AutoupdateServerUserID = ConfigurationManager.AppSettings["AutoupdateServerUserID"];
 
         /// <summary>
         /// AutoupdateServerUserPW
         /// </summary>
-        static public string AutoupdateServerUserPW = "YOUR_FTP_PASSWORD";
+        static public string AutoupdateServerUserPW = ConfigurationManager.AppSettings["AutoupdateServerUserPW"];
 
         /// <summary>
         /// AutoupdateServerDir_Grammar_Ssac_01

@@ -85,9 +85,9 @@ namespace RenraDex.Grammar.Book01.Body
 				// in InitializeComponent.
 				return;
 			}
-			// Both buttons load the same "Body0101Button" / "01" image.
+			// Each button loads its own "Body0101Button" image, "01" and "02".
 			pb_Menu01.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(base.cf.getImgName("Body0101Button", "01"));
-			pb_Menu02.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(base.cf.getImgName("Body0101Button", "01"));
+			pb_Menu02.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(base.cf.getImgName("Body0101Button", "02"));
             pb_Menu01.Visible = true;
             pb_Menu02.Visible = true;
         }

@@ -742,7 +742,8 @@ namespace RenraDex.Grammar.Book01.Body
         /// </summary>
         private void setChapter_Unit_Node(TreeNode treeNode)
         {
-            if (treeNode.Checked && treeNode.Level > -1)
+            // Grade and chapter nodes have no Name, so only checked units are collected.
+            if (treeNode.Checked && !"".Equals(treeNode.Name))
             {
                 // Each checked node adds its Name followed by a colon. Checking units 010101 and
                 // 010102 gives "010101:010102:". Unit names are six digits: grade, chapter and

@@ -204,7 +204,7 @@ namespace RenraDex.Grammar.Book01.Body
                             else
                             {
                                 axHwpCtrl1.MovePos(3, null, null);
-                                hwp.HWP_AddText(axHwpCtrl1, "해설 파일을 찾을 수 없습니다 \r" + Q_HWP_File_Path[i], 10);
+                                hwp.HWP_AddText(axHwpCtrl1, "해설 파일을 찾을 수 없습니다 \r" + A_HWP_File_Path[i], 10);
                             }
                         }
                     }
@@ -244,7 +244,7 @@ namespace RenraDex.Grammar.Book01.Body
                             else
                             {
                                 axHwpCtrl1.MovePos(3, null, null);
-                                hwp.HWP_AddText(axHwpCtrl1, Q_HWP_File_Path[i], 10);
+                                hwp.HWP_AddText(axHwpCtrl1, A_HWP_File_Path[i], 10);
                             }
                         }
 
@@ -293,6 +293,7 @@ namespace RenraDex.Grammar.Book01.Body
                         f2.ShowDialog(this);
                     }
                 }
+                dlg.Dispose();
             }
             // The control is cleared in both the preview and save paths, so each run begins from
             // an empty document.

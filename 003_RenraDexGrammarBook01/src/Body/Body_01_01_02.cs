@@ -319,8 +319,9 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void cboQuestionCnt_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            // Each preset splits the total with multiple-choice getting the larger half on odd
-            // totals, e.g. 15 gives 8 and 7, so the two boxes always sum to the chosen count.
+            // Each preset splits the total so the two boxes always sum to the chosen count. On odd
+            // totals multiple-choice gets the larger half at 5 and 15, and written gets it at 25,
+            // as on the chapter screen and when a saved paper is loaded.
             if (cboQuestionCnt.SelectedItem.ToString() == "5")
             {
                 txtQuestionType1Cnt.Text = "3";

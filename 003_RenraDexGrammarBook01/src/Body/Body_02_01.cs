@@ -142,6 +142,7 @@ namespace RenraDex.Grammar.Book01.Body
 
             if ("OFF".Equals(btn.Tag.ToString()))
             {
+                btn.BackgroundImage.Dispose();
                 btn.BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + btnName + "_hover.jpg"));
                 btn.Tag = "ON";
 
@@ -153,6 +154,7 @@ namespace RenraDex.Grammar.Book01.Body
             }
             else
             {
+                btn.BackgroundImage.Dispose();
                 btn.BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + btnName + ".jpg"));
                 btn.Tag = "OFF";
 

@@ -63,7 +63,10 @@ namespace RenraDex.Grammar.Book01.PopUp
 
                 dgList.ClearSelection();
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(this, ex.Message, cf.ProgramTitle);
+            }
         }
 
         /// <summary>
@@ -101,7 +104,10 @@ namespace RenraDex.Grammar.Book01.PopUp
                     dgList.ClearSelection();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(this, ex.Message, cf.ProgramTitle);
+            }
         }
 
         private void pb_Search_Click_PanelButton(object sender, EventArgs e)

@@ -429,9 +429,11 @@ namespace RenraDex.Grammar
                     else
                     {
                         // A question page that reports a missing HTML file gets no answer shown.
-                        // The answer keeps its earlier position, which the buttons still use.
+                        // The hidden answer is placed as in view type 0, so the buttons sit just
+                        // under the question.
                         if (Q_Browser[QuestionNo].DocumentText.Contains("HTML File이 없습니다"))
                         {
+                            A_Browser[QuestionNo].Location = new Point(XValue4, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height - A_Browser[QuestionNo].Height);
                             A_Browser[QuestionNo].Visible = false;
                         }
                         else
