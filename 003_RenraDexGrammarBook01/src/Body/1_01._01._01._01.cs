@@ -80,31 +80,7 @@ namespace RenraDex.Grammar.Book01.Body
                     //문법 1번은 텍스트 유닛을 저장해서 호출합니다.
                     //TextBook_Unit 같은 경우는 row와 col을 가지고 있습니다. 일종의 좌표입니다.
                     //그렇기 때문에 체크된 셀을 찾아서 해당 교재와 레슨 이름을 이어 붙입니다.
-                    //내 시험지에서 불러온 시험지는 TextBook_Unit 이 없고, 레슨 목록을 Chapter_Unit 에 가지고 있습니다.
-                    string CDLU = QuestionSelect.Chapter_Unit;
-                    if (QuestionSelect.TextBook_Unit != null)
-                    {
-                        CDLU = "";
-                        // The last row is never read because the loop stops at Rows.Count - 1. Every
-                        // cell in the rows it does scan must hold a bool, or the cast below throws.
-                        for (int i = 0; i < QuestionSelect.TextBook_Unit.Rows.Count - 1; i++)
-                        {
-                            // Column index j becomes lesson number j + 1, so column 0 is LESSON1.
-                            for (int j = 0; j < QuestionSelect.TextBook_Unit.Columns.Count; j++)
-                            {
-                                //체크된 셀이면 해당 텍스트 유닛의 값을 추가합니다.
-                                if ((bool)QuestionSelect.TextBook_Unit.Rows[i].Cells[j].Value)
-                                {
-                                    // Each checked cell adds a quoted, comma-ended item. For example,
-                                    // with book name B, checked cells at row 0, columns 0 and 1 give
-                                    // 'BLESSON1','BLESSON2', and the trailing comma is cut off next.
-                                    CDLU = CDLU + "'" + cf.getBookName(i) + "LESSON" + (j + 1).ToString() + "'" + ",";
-                                }
-                            }
-                        }
-                        //뒤에 붙은 , 를 지워줍니다.
-                        CDLU = cf.safeSubstr(CDLU, 0, CDLU.Length - 1);
-                    }
+                    string CDLU = getTextBook_Lessons();
                     //만들어진 텍스트 유닛을 매개변수로 호출합니다.
                     accDB.InsertMyPaper_GRAMMAR("문법1", Q_HWP_File_Path, QuestionSelect.DB_PaperName, QuestionSelect.SchoolName,
                         QuestionSelect.PaperName, QuestionSelect.ExamDate, CDLU);
@@ -138,17 +114,8 @@ namespace RenraDex.Grammar.Book01.Body
                             QuestionSelect.PaperName, QuestionSelect.ExamDate, QuestionSelect.Chapter_Unit);
                     else
                     {
-                        //처음 저장과 같이, 체크된 교재와 레슨 이름을 이어 붙입니다. 불러온 시험지는 Chapter_Unit 을 씁니다.
-                        string CDLU = QuestionSelect.Chapter_Unit;
-                        if (QuestionSelect.TextBook_Unit != null)
-                        {
-                            CDLU = "";
-                            for (int i = 0; i < QuestionSelect.TextBook_Unit.Rows.Count - 1; i++)
-                                for (int j = 0; j < QuestionSelect.TextBook_Unit.Columns.Count; j++)
-                                    if ((bool)QuestionSelect.TextBook_Unit.Rows[i].Cells[j].Value)
-                                        CDLU = CDLU + "'" + cf.getBookName(i) + "LESSON" + (j + 1).ToString() + "'" + ",";
-                            CDLU = cf.safeSubstr(CDLU, 0, CDLU.Length - 1);
-                        }
+                        //처음 저장과 같이, 체크된 교재와 레슨 이름을 이어 붙입니다.
+                        string CDLU = getTextBook_Lessons();
                         accDB.InsertMyPaper_GRAMMAR("문법1", Q_HWP_File_Path, QuestionSelect.DB_PaperName, QuestionSelect.SchoolName, 
                             QuestionSelect.PaperName, QuestionSelect.ExamDate, CDLU);
                     }
@@ -199,31 +166,8 @@ namespace RenraDex.Grammar.Book01.Body
                                 QuestionSelect.PaperName, QuestionSelect.ExamDate, QuestionSelect.Chapter_Unit);
                         else
                         {
-                            // This is the same lesson-list build as the first save branch: checked
-                            // cells are turned into quoted book and lesson names. A paper loaded
-                            // from My papers has no TextBook_Unit and keeps its list in Chapter_Unit.
-                            string CDLU = QuestionSelect.Chapter_Unit;
-                            if (QuestionSelect.TextBook_Unit != null)
-                            {
-                                CDLU = "";
-                                // As in the first save branch, the last row is never read.
-                                for (int i = 0; i < QuestionSelect.TextBook_Unit.Rows.Count - 1; i++)
-                                {
-                                    for (int j = 0; j < QuestionSelect.TextBook_Unit.Columns.Count; j++)
-                                    {
-                                        // Every scanned cell must hold a bool, or the cast throws.
-                                        if ((bool)QuestionSelect.TextBook_Unit.Rows[i].Cells[j].Value)
-                                        {
-                                            // For example, a checked cell in row 1, column 2 adds the
-                                            // book name for row 1, then LESSON3, quoted and followed
-                                            // by a comma.
-                                            CDLU = CDLU + "'" + cf.getBookName(i) + "LESSON" + (j + 1).ToString() + "'" + ",";
-                                        }
-                                    }
-                                }
-                                //이렇게 만든 텍스트 유닛을 보냄 
-                                CDLU = cf.safeSubstr(CDLU, 0, CDLU.Length - 1);
-                            }
+                            // This is the same lesson-list build as the first save branch.
+                            string CDLU = getTextBook_Lessons();
                             // The trailing comma has already been removed, so the list ends with a
                             // quoted item.
                             accDB.InsertMyPaper_GRAMMAR("문법1", Q_HWP_File_Path, QuestionSelect.DB_PaperName, QuestionSelect.SchoolName, 
@@ -240,6 +184,39 @@ namespace RenraDex.Grammar.Book01.Body
                     return;
                 }
             }
+        }
+
+        /// <summary>
+        /// 문법 1번 시험지의 교재·레슨 목록 ('교재LESSON1','교재LESSON2' ...) 을 만듭니다.
+        /// </summary>
+        private string getTextBook_Lessons()
+        {
+            //내 시험지에서 불러온 시험지는 TextBook_Unit 이 없고, 레슨 목록을 Chapter_Unit 에 가지고 있습니다.
+            string CDLU = QuestionSelect.Chapter_Unit;
+            if (QuestionSelect.TextBook_Unit != null)
+            {
+                CDLU = "";
+                // The last row is never read because the loop stops at Rows.Count - 1. Every
+                // cell in the rows it does scan must hold a bool, or the cast below throws.
+                for (int i = 0; i < QuestionSelect.TextBook_Unit.Rows.Count - 1; i++)
+                {
+                    // Column index j becomes lesson number j + 1, so column 0 is LESSON1.
+                    for (int j = 0; j < QuestionSelect.TextBook_Unit.Columns.Count; j++)
+                    {
+                        //체크된 셀이면 해당 텍스트 유닛의 값을 추가합니다.
+                        if ((bool)QuestionSelect.TextBook_Unit.Rows[i].Cells[j].Value)
+                        {
+                            // Each checked cell adds a quoted, comma-ended item. For example,
+                            // with book name B, checked cells at row 0, columns 0 and 1 give
+                            // 'BLESSON1','BLESSON2', and the trailing comma is cut off next.
+                            CDLU = CDLU + "'" + cf.getBookName(i) + "LESSON" + (j + 1).ToString() + "'" + ",";
+                        }
+                    }
+                }
+                //뒤에 붙은 , 를 지워줍니다.
+                CDLU = cf.safeSubstr(CDLU, 0, CDLU.Length - 1);
+            }
+            return CDLU;
         }
     }
 }
