@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
-using System.Security.Permissions;
-
-using System.Resources;
 
 namespace RenraDex.Grammar.Book01.Body
 {
@@ -14,7 +10,7 @@ namespace RenraDex.Grammar.Book01.Body
     /// <remarks>
     /// <para>기능설명 : 만든 시험지를 DB에 저장하는 기능을 구축합니다.</para>
     /// </remarks>
-    public partial class Body_01_01_01_01 : RenraDex.Common.BaseForm.Base_Body
+    public partial class Body_01_01_01_01
     {
         /// <summary>
         /// 마법사 우측 상단의 문제 저장 버튼을 누를 때 발생하는 이벤트 메소드입니다.

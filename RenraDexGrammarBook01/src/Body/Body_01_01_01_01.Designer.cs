@@ -3,16 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using RenraDex.Grammar;
 using RenraDex.Common.Biz;
-using System.Runtime.CompilerServices;
-using Microsoft.CSharp.RuntimeBinder;
-using Binder = Microsoft.CSharp.RuntimeBinder.Binder;
-
 
 namespace RenraDex.Grammar.Book01.Body
 {
-	public partial class Body_01_01_01_01 : global::RenraDex.Common.BaseForm.Base_Body
+	partial class Body_01_01_01_01
 	{
 		//문식형태 변경시...
 		private void cboViewType_SelectionChangeCommitted(object sender, EventArgs e)

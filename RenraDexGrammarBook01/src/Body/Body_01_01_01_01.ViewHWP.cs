@@ -1,14 +1,13 @@
 using RenraDex.Common.Biz;
 using System;
 using System.IO;
-using System.Security.Permissions;
 using System.Windows.Forms;
 
 namespace RenraDex.Grammar.Book01.Body
 {
-    public partial class Body_01_01_01_01 : RenraDex.Common.BaseForm.Base_Body
+    public partial class Body_01_01_01_01
     {
-        #region PanelButtun Event - pb_ViewHWP_Click_PanelButton(sender, e)
+        #region PanelButton Event - pb_ViewHWP_Click_PanelButton(sender, e)
         /// <summary>
         /// Builds the paper from the current selection into the embedded Hangul control, then
         /// either opens it in Hangul or saves it to a file the user picks. Range type 3 builds a
