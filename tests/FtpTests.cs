@@ -49,7 +49,7 @@ namespace RenraDex.Tests
         public void UpdateCallsListDownloadUploadAndCopy()
         {
             FTP ftp = new FTP();
-            NBox list = ftp.DowloadList();
+            NBox list = ftp.DownloadList();
             Assert.Equal(2, list.GetInt("FileCnt"));
             Assert.Equal(2, list.KeySize("FileName"));
 
@@ -83,7 +83,7 @@ namespace RenraDex.Tests
             Assert.Single(Ui.Shown);
 
             SystemInfo.AutoupdateServerUserPW = "wrong";
-            Assert.Null(ftp.DowloadList());
+            Assert.Null(ftp.DownloadList());
             Assert.False(ftp.DownloadApplication());
             Ui.Settle();
             Assert.Equal(3, Ui.Shown.Count);

@@ -29,15 +29,15 @@ namespace RenraDex.Common.Biz
             string sNameOnly = fileName.Substring(0, dotIndex);
             string sExtOnly = fileName.Substring(dotIndex + 1);
 
-            bool fileOK = true;
+            bool searching = true;
             int addCnt = 0;
             // Probes preview.hwp, then preview(1).hwp, preview(2).hwp and so on until a name is
             // free, so an existing preview is never overwritten. The check and the later file
             // creation are separate steps, so two writers can still pick the same name.
-            while (fileOK) {
-                string isPath = Path.Combine(dirPath, fileName);
+            while (searching) {
+                string filePath = Path.Combine(dirPath, fileName);
 
-                if (File.Exists(isPath))
+                if (File.Exists(filePath))
                 {
                     addCnt = addCnt + 1;
                     // The counter goes inside the parentheses before the extension, e.g. "preview"
@@ -46,7 +46,7 @@ namespace RenraDex.Common.Biz
                 }
                 else
                 {
-                    fileOK = false;
+                    searching = false;
                 }
             }
                         
@@ -93,12 +93,12 @@ namespace RenraDex.Common.Biz
         {
             string exeDir = System.Windows.Forms.Application.StartupPath;
 
-            string isFile = exeDir + @"\data\image\QuestionType1.jpg";
+            string imageFile = exeDir + @"\data\image\QuestionType1.jpg";
 
             // GetDefault resets the parameter set first, so settings left from an earlier insert
             // do not leak into this one.
             axHwpCtrl1.HAction.GetDefault("InsertPicture", axHwpCtrl1.HParameterSet.HInsertPicture.HSet);
-            axHwpCtrl1.HParameterSet.HInsertPicture.FileName = isFile;
+            axHwpCtrl1.HParameterSet.HInsertPicture.FileName = imageFile;
             axHwpCtrl1.HParameterSet.HInsertPicture.Embedded = true;
             // Width and Height are given explicitly below; the 51 x 20 mm box is converted with
             // MiliToHwpUnit.
@@ -111,10 +111,10 @@ namespace RenraDex.Common.Biz
         {
             string exeDir = System.Windows.Forms.Application.StartupPath;
 
-            string isFile = exeDir + @"\data\image\AnswerTitle.jpg";
+            string imageFile = exeDir + @"\data\image\AnswerTitle.jpg";
 
             axHwpCtrl1.HAction.GetDefault("InsertPicture", axHwpCtrl1.HParameterSet.HInsertPicture.HSet);
-            axHwpCtrl1.HParameterSet.HInsertPicture.FileName = isFile;
+            axHwpCtrl1.HParameterSet.HInsertPicture.FileName = imageFile;
             axHwpCtrl1.HParameterSet.HInsertPicture.Embedded = true;
             axHwpCtrl1.HParameterSet.HInsertPicture.SizeOption = 0;
             // 176 x 11 mm, a full-width title strip rather than the smaller question-type box.

@@ -74,7 +74,7 @@ namespace RenraDex.Grammar.Book01.Biz
                 CopyFolder(folder, Path.Combine(destFolder, Path.GetFileName(folder)));
         }
 
-        public NBox DowloadList()
+        public NBox DownloadList()
         {
             int timeout = 10000;
 

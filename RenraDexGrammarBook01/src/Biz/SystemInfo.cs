@@ -49,14 +49,14 @@ namespace RenraDex.Grammar.Book01.Biz
         static public string ApplicationPath = Application.StartupPath + @"\";
 
         /// <summary>
-        /// UpdaterFileNmae
+        /// UpdaterFileName
         /// </summary>
-        static public string UpdaterFileNmae = "GrammarSSac01_Updater.exe";
+        static public string UpdaterFileName = "GrammarSSac01_Updater.exe";
 
         /// <summary>
         /// UpdaterFullName
         /// </summary>
-        static public string UpdaterFullName = Application.StartupPath + @"\" + UpdaterFileNmae;
+        static public string UpdaterFullName = Application.StartupPath + @"\" + UpdaterFileName;
          
     }
 

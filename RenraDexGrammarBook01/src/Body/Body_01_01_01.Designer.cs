@@ -33,7 +33,7 @@ namespace RenraDex.Grammar.Book01.Body
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Body_01_01_01));
-            this.tvCatrgory = new System.Windows.Forms.TreeView();
+            this.tvCategory = new System.Windows.Forms.TreeView();
             this.btnAction = new System.Windows.Forms.Button();
             this.lblQuestionBankType2Cnt = new System.Windows.Forms.Label();
             this.cboQuestionCnt = new System.Windows.Forms.ComboBox();
@@ -55,18 +55,18 @@ namespace RenraDex.Grammar.Book01.Body
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tvCatrgory
+            // tvCategory
             // 
-            this.tvCatrgory.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.tvCatrgory.CheckBoxes = true;
-            this.tvCatrgory.Font = new Font("굴림", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(129)));
-            this.tvCatrgory.ItemHeight = 25;
-            this.tvCatrgory.Location = new System.Drawing.Point(59, 169);
-            this.tvCatrgory.Name = "tvCatrgory";
-            this.tvCatrgory.Size = new System.Drawing.Size(590, 380);
-            this.tvCatrgory.TabIndex = 13;
-            this.tvCatrgory.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.tvCatrgory_AfterCheck);
-            this.tvCatrgory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvCatrgory_AfterSelect);
+            this.tvCategory.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.tvCategory.CheckBoxes = true;
+            this.tvCategory.Font = new Font("굴림", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(129)));
+            this.tvCategory.ItemHeight = 25;
+            this.tvCategory.Location = new System.Drawing.Point(59, 169);
+            this.tvCategory.Name = "tvCategory";
+            this.tvCategory.Size = new System.Drawing.Size(590, 380);
+            this.tvCategory.TabIndex = 13;
+            this.tvCategory.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.tvCategory_AfterCheck);
+            this.tvCategory.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvCategory_AfterSelect);
             // 
             // btnAction
             // 
@@ -282,7 +282,7 @@ namespace RenraDex.Grammar.Book01.Body
             this.Controls.Add(this.txtQuestionType1Cnt);
             this.Controls.Add(this.txtSchoolName);
             this.Controls.Add(this.btnAction);
-            this.Controls.Add(this.tvCatrgory);
+            this.Controls.Add(this.tvCategory);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Body_01_01_01";
             this.Text = "Body_01_01_01";
@@ -296,7 +296,7 @@ namespace RenraDex.Grammar.Book01.Body
 
         #endregion
 
-        private TreeView tvCatrgory;
+        private TreeView tvCategory;
         private Button btnAction;
         private Label lblQuestionBankType2Cnt;
         private ComboBox cboQuestionCnt;

@@ -511,12 +511,12 @@ namespace RenraDex.Grammar.Book01.Body
             lv1_3.Nodes.Add(lv2_3_12);
             lv1_3.Nodes.Add(lv2_3_13);
 
-            tvCatrgory.Nodes.Add(lv1);
-            tvCatrgory.Nodes.Add(lv1_2);
-            tvCatrgory.Nodes.Add(lv1_3);
+            tvCategory.Nodes.Add(lv1);
+            tvCategory.Nodes.Add(lv1_2);
+            tvCategory.Nodes.Add(lv1_3);
 
             /* 출제용 트리 펼치기 */
-            foreach (TreeNode tn in tvCatrgory.Nodes)
+            foreach (TreeNode tn in tvCategory.Nodes)
             {
                 tn.Expand();
             }
@@ -569,7 +569,7 @@ namespace RenraDex.Grammar.Book01.Body
         {
             // The selection must be gathered before the empty check below, because that check
             // reads the string this call builds.
-            setChapter_Unit_Tree(tvCatrgory);
+            setChapter_Unit_Tree(tvCategory);
 
             // The checks run in a fixed order: a range must be chosen, each type must have enough
             // questions in the bank, and the two type counts must add up to the chosen total. Only
@@ -667,7 +667,7 @@ namespace RenraDex.Grammar.Book01.Body
         /// 트리 체크 박스 변경 이벤트 
         /// - 해당 출제 범위에 대한 문제집 수량 표시
         /// </summary>
-        private void tvCatrgory_AfterCheck(object sender, TreeViewEventArgs e)
+        private void tvCategory_AfterCheck(object sender, TreeViewEventArgs e)
         {
             /* 뒤로가기를 눌러 트리를 체크하면 트리의 이름값을 구하지 못하므로 에러가 난다 */
             if ("".Equals(e.Node.Name))
@@ -799,9 +799,9 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The paper name box is passed as the first query argument, and the ticked checkbox
+            // The paper name box holds the level and is passed as the first query argument, and the ticked checkbox
             // selects the written type "서".
-            string school_name = txtPaperName.Text;
+            string level = txtPaperName.Text;
             string type = "";
             if (checkBox1.Checked)
             {
@@ -818,7 +818,7 @@ namespace RenraDex.Grammar.Book01.Body
                 textBox1.Text += "{";
                 for (int j = 0; j < 11; j++)
                 {
-                    dsList = accDB.getTextBookCnt(school_name, cf.getBookName(i), "LESSON" + (j + 1).ToString(), type);
+                    dsList = accDB.getTextBookCnt(level, cf.getBookName(i), "LESSON" + (j + 1).ToString(), type);
                     if (dsList.Tables[0].Rows.Count > 0)
                     {
                         textBox1.Text += dsList.Tables[0].Rows[0][0].ToString();
@@ -840,7 +840,7 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void button2_Click(object sender, EventArgs e)
         {
-            string school_name = txtPaperName.Text;
+            string level = txtPaperName.Text;
             string type = "";
             if (checkBox1.Checked)
             {
@@ -857,7 +857,7 @@ namespace RenraDex.Grammar.Book01.Body
                 textBox1.Text += "{";
                 for (int j = 0; j < 9; j++)
                 {
-                    dsList = accDB.getChapterUnitCnt(school_name, (i + 1).ToString("D2"), (j + 1).ToString("D2"), type);
+                    dsList = accDB.getChapterUnitCnt(level, (i + 1).ToString("D2"), (j + 1).ToString("D2"), type);
                     if (dsList.Tables[0].Rows.Count > 0)
                     {
                         textBox1.Text += dsList.Tables[0].Rows[0][0].ToString();
@@ -926,7 +926,7 @@ namespace RenraDex.Grammar.Book01.Body
         /// <summary>
         /// 트리뷰 이벤트 : 클릭 후 항목을 선택하면 체크를 반전
         /// </summary>
-        private void tvCatrgory_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvCategory_AfterSelect(object sender, TreeViewEventArgs e)
         {
             TreeView tview = (TreeView)sender;
 

@@ -206,10 +206,10 @@ namespace RenraDex.Grammar.Book01.Body
             if (SourceNo < DestNo)
             {
                 Label label = Question_Unit_Name[SourceNo];
-                int iHeight4 = Q_Browser_Height[SourceNo];
-                WebBrowser w1 = Q_Browser[SourceNo];
-                int iHeight3 = A_Browser_Height[SourceNo];
-                WebBrowser w2 = A_Browser[SourceNo];
+                int iQHeight = Q_Browser_Height[SourceNo];
+                WebBrowser wQBrowser = Q_Browser[SourceNo];
+                int iAHeight = A_Browser_Height[SourceNo];
+                WebBrowser wABrowser = A_Browser[SourceNo];
                 string sQHwp = Q_HWP_File_Path[SourceNo];
                 string sAHwp = A_HWP_File_Path[SourceNo];
 
@@ -227,20 +227,20 @@ namespace RenraDex.Grammar.Book01.Body
                 }
 
                 Question_Unit_Name[DestNo] = label;
-                Q_Browser_Height[DestNo] = iHeight4;
-                Q_Browser[DestNo] = w1;
-                A_Browser_Height[DestNo] = iHeight3;
-                A_Browser[DestNo] = w2;
+                Q_Browser_Height[DestNo] = iQHeight;
+                Q_Browser[DestNo] = wQBrowser;
+                A_Browser_Height[DestNo] = iAHeight;
+                A_Browser[DestNo] = wABrowser;
                 Q_HWP_File_Path[DestNo] = sQHwp;
                 A_HWP_File_Path[DestNo] = sAHwp;
             }
             else
             {
                 Label label = Question_Unit_Name[SourceNo];
-                int iHeight4 = Q_Browser_Height[SourceNo];
-                WebBrowser w1 = Q_Browser[SourceNo];
-                int iHeight3 = A_Browser_Height[SourceNo];
-                WebBrowser w2 = A_Browser[SourceNo];
+                int iQHeight = Q_Browser_Height[SourceNo];
+                WebBrowser wQBrowser = Q_Browser[SourceNo];
+                int iAHeight = A_Browser_Height[SourceNo];
+                WebBrowser wABrowser = A_Browser[SourceNo];
                 string sQHwp = Q_HWP_File_Path[SourceNo];
                 string sAHwp = A_HWP_File_Path[SourceNo];
 
@@ -258,10 +258,10 @@ namespace RenraDex.Grammar.Book01.Body
                 }
 
                 Question_Unit_Name[DestNo] = label;
-                Q_Browser_Height[DestNo] = iHeight4;
-                Q_Browser[DestNo] = w1;
-                A_Browser_Height[DestNo] = iHeight3;
-                A_Browser[DestNo] = w2;
+                Q_Browser_Height[DestNo] = iQHeight;
+                Q_Browser[DestNo] = wQBrowser;
+                A_Browser_Height[DestNo] = iAHeight;
+                A_Browser[DestNo] = wABrowser;
                 Q_HWP_File_Path[DestNo] = sQHwp;
                 A_HWP_File_Path[DestNo] = sAHwp;
             }
@@ -382,33 +382,33 @@ namespace RenraDex.Grammar.Book01.Body
             int iScrollY = pnlHwpImg.VerticalScroll.Value;
             int iQuestionViewType = QuestionSelect.ViewType;
 
-            int XValue1 = 30;      // 문제 번호 Picture의 X좌표
-            int XValue2 = 485;     // '이전'버튼 중 가장 좌측에 있는 '이전'버튼의 x좌표
-            int XValue3 = 70;      // 마지막 답 한글 오브젝트에서 '이전'버튼 사이의 여백 부분
-            int XValue4 = 80;      // 문제 관련 한글 오브젝트의 X 좌표
-            int YValue;            // 문제 관련 한글 오브젝트의 Y 좌표
+            int iNumberX = 30;      // 문제 번호 Picture의 X좌표
+            int iButtonX = 485;     // '이전'버튼 중 가장 좌측에 있는 '이전'버튼의 x좌표
+            int iSlotGap = 70;      // 앞 문제의 '이전'버튼 줄과 다음 문제 사이의 여백
+            int iBrowserX = 80;     // 문제 관련 한글 오브젝트의 X 좌표
+            int iSlotY;             // 문제 관련 한글 오브젝트의 Y 좌표
 
             if (QuestionNo == 0)
             {
-                YValue = 45 - iScrollY;
+                iSlotY = 45 - iScrollY;
             }
             else
             {
                 //출제 범위는 서술형 출제 및 한글 문항제시만 해당
                 if (QuestionSelect.QuestionRangeType == 3)
                 {
-                    XValue3 = 10;
-                    YValue = Q_Browser[QuestionNo - 1].Location.Y + Q_Browser[QuestionNo - 1].Height + XValue3;
+                    iSlotGap = 10;
+                    iSlotY = Q_Browser[QuestionNo - 1].Location.Y + Q_Browser[QuestionNo - 1].Height + iSlotGap;
                 }
                 else
                 {
-                    YValue = HwpPrevButton1[QuestionNo - 1].Location.Y + HwpPrevButton1[QuestionNo - 1].Height + XValue3;
+                    iSlotY = HwpPrevButton1[QuestionNo - 1].Location.Y + HwpPrevButton1[QuestionNo - 1].Height + iSlotGap;
                 }
             }
 
-            Question_Unit_Name[QuestionNo].Location = new Point(XValue4, YValue);
+            Question_Unit_Name[QuestionNo].Location = new Point(iBrowserX, iSlotY);
             Q_Browser[QuestionNo].Size = new Size(800, Q_Browser_Height[QuestionNo]);
-            Q_Browser[QuestionNo].Location = new Point(XValue4, Question_Unit_Name[QuestionNo].Location.Y + Question_Unit_Name[QuestionNo].Height);
+            Q_Browser[QuestionNo].Location = new Point(iBrowserX, Question_Unit_Name[QuestionNo].Location.Y + Question_Unit_Name[QuestionNo].Height);
 
             if (iQuestionViewType == 0 | QuestionSelect.QuestionRangeType == 3)
             {
@@ -416,7 +416,7 @@ namespace RenraDex.Grammar.Book01.Body
                 // The hidden answer is placed so its bottom matches the question's bottom.
                 // The buttons, which are positioned from the answer's bottom, then sit
                 // just under the question.
-                A_Browser[QuestionNo].Location = new Point(XValue4, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height - A_Browser[QuestionNo].Height);
+                A_Browser[QuestionNo].Location = new Point(iBrowserX, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height - A_Browser[QuestionNo].Height);
                 A_Browser[QuestionNo].Visible = false;
             }
             else
@@ -426,22 +426,22 @@ namespace RenraDex.Grammar.Book01.Body
                 // under the question.
                 if (Q_Browser[QuestionNo].DocumentText.Contains("HTML File이 없습니다"))
                 {
-                    A_Browser[QuestionNo].Location = new Point(XValue4, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height - A_Browser[QuestionNo].Height);
+                    A_Browser[QuestionNo].Location = new Point(iBrowserX, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height - A_Browser[QuestionNo].Height);
                     A_Browser[QuestionNo].Visible = false;
                 }
                 else
                 {
                     A_Browser[QuestionNo].Size = new Size(800, A_Browser_Height[QuestionNo]);
-                    A_Browser[QuestionNo].Location = new Point(XValue4, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height);
+                    A_Browser[QuestionNo].Location = new Point(iBrowserX, Q_Browser[QuestionNo].Location.Y + Q_Browser[QuestionNo].Height);
                     A_Browser[QuestionNo].Visible = true;
                 }
             }
 
-            Question_Number[QuestionNo].Location = new Point(XValue1, Q_Browser[QuestionNo].Location.Y);
+            Question_Number[QuestionNo].Location = new Point(iNumberX, Q_Browser[QuestionNo].Location.Y);
             // The four buttons form one row 10 pixels under the answer browser, each 10
             // pixels right of the previous one. This row's bottom is where the next slot
             // starts in the default range type.
-            HwpPrevButton1[QuestionNo].Location = new Point(XValue2, A_Browser[QuestionNo].Location.Y + A_Browser[QuestionNo].Height + 10);
+            HwpPrevButton1[QuestionNo].Location = new Point(iButtonX, A_Browser[QuestionNo].Location.Y + A_Browser[QuestionNo].Height + 10);
             HwpPrevButton2[QuestionNo].Location = new Point(HwpPrevButton1[QuestionNo].Location.X + HwpPrevButton1[QuestionNo].Width + 10, HwpPrevButton1[QuestionNo].Location.Y);
             HwpPrevButton3[QuestionNo].Location = new Point(HwpPrevButton2[QuestionNo].Location.X + HwpPrevButton2[QuestionNo].Width + 10, HwpPrevButton1[QuestionNo].Location.Y);
             HwpPrevButton4[QuestionNo].Location = new Point(HwpPrevButton3[QuestionNo].Location.X + HwpPrevButton3[QuestionNo].Width + 10, HwpPrevButton1[QuestionNo].Location.Y);

@@ -24,7 +24,7 @@ namespace RenraDex.Grammar.Book01.Body
             //이름을 입력 받을 폼.
             RenraDex.Grammar.Book01.PopUp.DB_FileName tn = new PopUp.DB_FileName();
             // Both popups are created on every click, even when the branch taken never shows them.
-            RenraDex.Grammar.Book01.PopUp.DB_Update_or_SaveAS svae_as = new PopUp.DB_Update_or_SaveAS();
+            RenraDex.Grammar.Book01.PopUp.DB_Update_or_SaveAS save_as = new PopUp.DB_Update_or_SaveAS();
             // This popup confirms a finished save and is shown only after an insert.
             RenraDex.Grammar.Book01.PopUp.SaveHWPOK saveOK = new PopUp.SaveHWPOK();
             
@@ -94,7 +94,7 @@ namespace RenraDex.Grammar.Book01.Body
                 //기존 파일을 챙겨줍니다.
                 string tmp = QuestionSelect.DB_PaperName;
                 //수정 또는 다른 이름으로 저장을 선택합니다.
-                svae_as.ShowDialog(this);
+                save_as.ShowDialog(this);
                 //수정일 경우.
                 if (QuestionSelect.DB_UpdateSaveAs == 1)
                 {

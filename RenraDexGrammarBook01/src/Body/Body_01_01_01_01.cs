@@ -648,16 +648,16 @@ namespace RenraDex.Grammar.Book01.Body
 
             // Controls from QnCnt onward are hidden, which covers empty slots when fewer questions
             // were drawn than asked for. This assumes the filled slots are contiguous from 0.
-            for (int iCntm = QnCnt; iCntm < 30; iCntm++)
+            for (int i = QnCnt; i < 30; i++)
             {
-                Question_Unit_Name[iCntm].Visible = false;
-                Question_Number[iCntm].Visible = false;
-                Q_Browser[iCntm].Visible = false;
-                A_Browser[iCntm].Visible = false;
-                HwpPrevButton1[iCntm].Visible = false;
-                HwpPrevButton2[iCntm].Visible = false;
-                HwpPrevButton3[iCntm].Visible = false;
-                HwpPrevButton4[iCntm].Visible = false;
+                Question_Unit_Name[i].Visible = false;
+                Question_Number[i].Visible = false;
+                Q_Browser[i].Visible = false;
+                A_Browser[i].Visible = false;
+                HwpPrevButton1[i].Visible = false;
+                HwpPrevButton2[i].Visible = false;
+                HwpPrevButton3[i].Visible = false;
+                HwpPrevButton4[i].Visible = false;
             }
         }
     }

@@ -15,14 +15,14 @@ namespace RenraDex.Grammar.Book01.Body
         private DataSet dsList;
 
         // 교재별 체크 Pb
-        Image[] img_PB_GB_Enter = new Image[QuestionSelect.UnitCount];
-        Image[] img_PB_GB_Leave = new Image[QuestionSelect.UnitCount];
+        Image[] img_PB_BG_Enter = new Image[QuestionSelect.UnitCount];
+        Image[] img_PB_BG_Leave = new Image[QuestionSelect.UnitCount];
 
         public Body_01_01_02()
         {
             InitializeComponent();
             // Images must load before the unit buttons are created because each button takes its
-            // starting image from img_PB_GB_Enter.
+            // starting image from img_PB_BG_Enter.
             initControl();
         }
 
@@ -74,28 +74,28 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void setPb_BG_Enter()
         {
-            img_PB_GB_Enter[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01.jpg"));
-            img_PB_GB_Enter[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02.jpg"));
-            img_PB_GB_Enter[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03.jpg"));
-            img_PB_GB_Enter[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04.jpg"));
-            img_PB_GB_Enter[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05.jpg"));
-            img_PB_GB_Enter[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06.jpg"));
-            img_PB_GB_Enter[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07.jpg"));
-            img_PB_GB_Enter[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08.jpg"));
-            img_PB_GB_Enter[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09.jpg"));
+            img_PB_BG_Enter[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01.jpg"));
+            img_PB_BG_Enter[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02.jpg"));
+            img_PB_BG_Enter[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03.jpg"));
+            img_PB_BG_Enter[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04.jpg"));
+            img_PB_BG_Enter[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05.jpg"));
+            img_PB_BG_Enter[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06.jpg"));
+            img_PB_BG_Enter[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07.jpg"));
+            img_PB_BG_Enter[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08.jpg"));
+            img_PB_BG_Enter[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09.jpg"));
         }
 
         private void setPb_BG_Leave()
         {
-            img_PB_GB_Leave[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01_hover.jpg"));
-            img_PB_GB_Leave[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02_hover.jpg"));
-            img_PB_GB_Leave[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03_hover.jpg"));
-            img_PB_GB_Leave[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04_hover.jpg"));
-            img_PB_GB_Leave[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05_hover.jpg"));
-            img_PB_GB_Leave[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06_hover.jpg"));
-            img_PB_GB_Leave[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07_hover.jpg"));
-            img_PB_GB_Leave[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08_hover.jpg"));
-            img_PB_GB_Leave[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09_hover.jpg"));
+            img_PB_BG_Leave[0] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_01_hover.jpg"));
+            img_PB_BG_Leave[1] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_02_hover.jpg"));
+            img_PB_BG_Leave[2] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_03_hover.jpg"));
+            img_PB_BG_Leave[3] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_04_hover.jpg"));
+            img_PB_BG_Leave[4] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_05_hover.jpg"));
+            img_PB_BG_Leave[5] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_06_hover.jpg"));
+            img_PB_BG_Leave[6] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_07_hover.jpg"));
+            img_PB_BG_Leave[7] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_08_hover.jpg"));
+            img_PB_BG_Leave[8] = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "step3_btn_check_09_hover.jpg"));
         }
 
         private void setdg_Select_Unit()
@@ -123,76 +123,76 @@ namespace RenraDex.Grammar.Book01.Body
             {
                 for (int j = 0; j < QuestionSelect.UnitCount; j++)
                 {
-                    Button btnBook = new Button();
+                    Button btnUnit = new Button();
 
-                    btnBook.Name = "btnUnit_" + i.ToString() + "_" + j.ToString();
-                    btnBook.Parent = this;
-                    btnBook.Size = new System.Drawing.Size(54, 28);
+                    btnUnit.Name = "btnUnit_" + i.ToString() + "_" + j.ToString();
+                    btnUnit.Parent = this;
+                    btnUnit.Size = new System.Drawing.Size(54, 28);
                     // Each button is 54x28 on a 55x29 grid step, leaving a one-pixel gap; the book
                     // checkbox rows use the same 29-pixel step so they line up with these rows.
-                    btnBook.Location = new System.Drawing.Point(173 + (55 * j), 195 + (29 * i));
-                    btnBook.Tag = "btnUnit_" + i.ToString() + "_" + j.ToString();
+                    btnUnit.Location = new System.Drawing.Point(173 + (55 * j), 195 + (29 * i));
+                    btnUnit.Tag = "btnUnit_" + i.ToString() + "_" + j.ToString();
                     // Buttons start with the unselected image; the click handler relies on that
                     // image reference to know a unit is not yet chosen.
-                    btnBook.BackgroundImage = img_PB_GB_Enter[j];
-                    btnBook.FlatAppearance.BorderSize = 0;
-                    btnBook.FlatStyle = FlatStyle.Flat;
-                    btnBook.TabStop = false;
+                    btnUnit.BackgroundImage = img_PB_BG_Enter[j];
+                    btnUnit.FlatAppearance.BorderSize = 0;
+                    btnUnit.FlatStyle = FlatStyle.Flat;
+                    btnUnit.TabStop = false;
 
-                    this.Controls.Add(btnBook);
+                    this.Controls.Add(btnUnit);
 
-                    btnBook.Click += new EventHandler(UnitButton_ClickEvent);
+                    btnUnit.Click += new EventHandler(UnitButton_ClickEvent);
 
                     // Each level hides the unit slots a book doesn't have, so the visible grid
                     // differs per level. Book 8 keeps all nine units at level 01 and 02, and book
                     // 7 keeps all nine at level 03.
                     if (cf.CD_LEVEL == "01")
                     {
-                        if (i == 0 & j == 8) { btnBook.Visible = false; }
-                        if (i == 1 & j == 8) { btnBook.Visible = false; }
-                        if (i == 2 & j == 8) { btnBook.Visible = false; }
-                        if (i == 3 & j == 8) { btnBook.Visible = false; }
-                        if (i == 4 & j == 7) { btnBook.Visible = false; }
-                        if (i == 4 & j == 8) { btnBook.Visible = false; }
-                        if (i == 5 & j == 8) { btnBook.Visible = false; }
-                        if (i == 6 & j == 8) { btnBook.Visible = false; }
-                        if (i == 7 & j == 8) { btnBook.Visible = false; }
-                        if (i == 9 & j == 7) { btnBook.Visible = false; }
-                        if (i == 9 & j == 8) { btnBook.Visible = false; }
-                        if (i == 10 & j == 8) { btnBook.Visible = false; }
-                        if (i == 11 & j == 8) { btnBook.Visible = false; }
+                        if (i == 0 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 1 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 2 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 3 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 5 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 6 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 7 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 9 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 9 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 10 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 11 & j == 8) { btnUnit.Visible = false; }
                     }
                     else if(cf.CD_LEVEL == "02")
                     {
-                        if (i == 0 & j == 8) { btnBook.Visible = false; }
-                        if (i == 1 & j == 8) { btnBook.Visible = false; }
-                        if (i == 2 & j == 8) { btnBook.Visible = false; }
-                        if (i == 3 & j == 8) { btnBook.Visible = false; }
-                        if (i == 4 & j == 7) { btnBook.Visible = false; }
-                        if (i == 4 & j == 8) { btnBook.Visible = false; }
-                        if (i == 5 & j == 8) { btnBook.Visible = false; }
-                        if (i == 6 & j == 8) { btnBook.Visible = false; }
-                        if (i == 7 & j == 8) { btnBook.Visible = false; }
-                        if (i == 9 & j == 8) { btnBook.Visible = false; }
-                        if (i == 10 & j == 8) { btnBook.Visible = false; }
-                        if (i == 11 & j == 8) { btnBook.Visible = false; }
+                        if (i == 0 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 1 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 2 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 3 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 5 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 6 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 7 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 9 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 10 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 11 & j == 8) { btnUnit.Visible = false; }
                     }
                     else if (cf.CD_LEVEL == "03")
                     {
-                        if (i == 0 & j == 8) { btnBook.Visible = false; }
-                        if (i == 1 & j == 8) { btnBook.Visible = false; }
-                        if (i == 2 & j == 8) { btnBook.Visible = false; }
-                        if (i == 3 & j == 7) { btnBook.Visible = false; }
-                        if (i == 3 & j == 8) { btnBook.Visible = false; }
-                        if (i == 4 & j == 7) { btnBook.Visible = false; }
-                        if (i == 4 & j == 8) { btnBook.Visible = false; }
-                        if (i == 5 & j == 8) { btnBook.Visible = false; }
-                        if (i == 6 & j == 8) { btnBook.Visible = false; }
-                        if (i == 8 & j == 8) { btnBook.Visible = false; }
-                        if (i == 9 & j == 8) { btnBook.Visible = false; }
-                        if (i == 10 & j == 7) { btnBook.Visible = false; }
-                        if (i == 10 & j == 8) { btnBook.Visible = false; }
-                        if (i == 11 & j == 8) { btnBook.Visible = false; }
+                        if (i == 0 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 1 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 2 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 3 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 3 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 4 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 5 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 6 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 8 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 9 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 10 & j == 7) { btnUnit.Visible = false; }
+                        if (i == 10 & j == 8) { btnUnit.Visible = false; }
+                        if (i == 11 & j == 8) { btnUnit.Visible = false; }
                     }
                 }
             }
@@ -213,7 +213,7 @@ namespace RenraDex.Grammar.Book01.Body
 
                 this.Controls.Add(chkBook);
 
-                chkBook.CheckedChanged += new EventHandler(chkBook_ChackedChangedEvent);
+                chkBook.CheckedChanged += new EventHandler(chkBook_CheckedChangedEvent);
             }
         }
         #endregion
@@ -242,15 +242,15 @@ namespace RenraDex.Grammar.Book01.Body
             // selected, so a click on it deselects and subtracts this unit's counts from the
             // running totals. The reference comparison only works because buttons are assigned the
             // exact shared Image instances from the two arrays.
-            if (btnPb.BackgroundImage == (Bitmap)img_PB_GB_Leave[iUnit])
+            if (btnPb.BackgroundImage == (Bitmap)img_PB_BG_Leave[iUnit])
             {
-                btnPb.BackgroundImage = (Bitmap)img_PB_GB_Enter[iUnit];
+                btnPb.BackgroundImage = (Bitmap)img_PB_BG_Enter[iUnit];
                 lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) - iCnt);
                 lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) - iEssayCnt);
             }
             else
             {
-                btnPb.BackgroundImage = (Bitmap)img_PB_GB_Leave[iUnit];
+                btnPb.BackgroundImage = (Bitmap)img_PB_BG_Leave[iUnit];
                 lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) + iCnt);
                 lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) + iEssayCnt);
             }
@@ -262,7 +262,7 @@ namespace RenraDex.Grammar.Book01.Body
             QuestionSelect.TextBook_Unit.Rows[iBook].Cells[iUnit].Value = !(bool)QuestionSelect.TextBook_Unit.Rows[iBook].Cells[iUnit].Value;
         }
 
-        private void chkBook_ChackedChangedEvent(object sender, EventArgs e)
+        private void chkBook_CheckedChangedEvent(object sender, EventArgs e)
         {
             int iBook, iUnit;
             CheckBox chkPb = (CheckBox)sender;
@@ -297,7 +297,7 @@ namespace RenraDex.Grammar.Book01.Body
                         {
                             QuestionSelect.TextBook_Unit.Rows[iBook].Cells[i].Value = true;
 
-                            btnPb.BackgroundImage = (Bitmap)img_PB_GB_Leave[i];
+                            btnPb.BackgroundImage = (Bitmap)img_PB_BG_Leave[i];
 
                             lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) + iCnt);
                             lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) + iEssayCnt);
@@ -306,7 +306,7 @@ namespace RenraDex.Grammar.Book01.Body
                         {
                             QuestionSelect.TextBook_Unit.Rows[iBook].Cells[i].Value = false;
 
-                            btnPb.BackgroundImage = (Bitmap)img_PB_GB_Enter[i];                            
+                            btnPb.BackgroundImage = (Bitmap)img_PB_BG_Enter[i];                            
                             lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) - iCnt);
                             lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) - iEssayCnt);
                         }

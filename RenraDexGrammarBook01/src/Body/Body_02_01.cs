@@ -73,7 +73,7 @@ namespace RenraDex.Grammar.Book01.Body
             int x = 51;
             int y = 200;
 
-            string cntName;
+            string chapterNo;
 
             // Lays out four buttons per row, each 153x43 with a 1-pixel gap, starting at (51,
             // 200); twelve buttons make three rows.
@@ -81,10 +81,10 @@ namespace RenraDex.Grammar.Book01.Body
             {
                 // The two-digit number links the button name, its image file and the chapter value
                 // sent on.
-                cntName = (i + 1).ToString("D2");
+                chapterNo = (i + 1).ToString("D2");
 
                 btnChapter[i] = new Button();
-                btnChapter[i].Name = "btnChapter_" + cntName;
+                btnChapter[i].Name = "btnChapter_" + chapterNo;
                 btnChapter[i].Tag = "OFF";
 
                 btnChapter[i].Parent = this;
@@ -93,7 +93,7 @@ namespace RenraDex.Grammar.Book01.Body
                 btnChapter[i].FlatStyle = System.Windows.Forms.FlatStyle.Flat;
                 btnChapter[i].FlatAppearance.BorderSize = 0;
                 btnChapter[i].TabStop = false;
-                btnChapter[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + cntName + ".jpg"));
+                btnChapter[i].BackgroundImage = Image.FromFile(System.IO.Path.Combine(cf.DIR_App_Img, "voca_new_exam_btn" + chapterNo + ".jpg"));
                 btnChapter[i].Click += new System.EventHandler(btnChapter_ClickEvent);
                 btnChapter[i].MouseEnter += new System.EventHandler(btnChapter_MouseEnter);
                 btnChapter[i].MouseLeave += new System.EventHandler(btnChapter_MouseLeave);
