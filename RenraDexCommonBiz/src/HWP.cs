@@ -13,8 +13,7 @@ namespace RenraDex.Common.Biz
         public string PreviewHWP_FileName()
         {
             // 고유 파일명 생성
-            var uniqueFileName = GetUniqueFileNameWithPath(cf.DIR_Preview, "preview.hwp");
-            return uniqueFileName;
+            return GetUniqueFileNameWithPath(cf.DIR_Preview, "preview.hwp");
         }
 
 
@@ -222,10 +221,6 @@ namespace RenraDex.Common.Biz
 
         public void EXEC_HWP(string HWPFile)
         {
-            // 시스템 폴더 경로            
-            string System32Path = Environment.GetFolderPath(Environment.SpecialFolder.System);
-
-
             // 기본 프로그램으로 파일 열기
             ProcessStartInfo processStartInfo = new ProcessStartInfo
             {
@@ -234,7 +229,7 @@ namespace RenraDex.Common.Biz
             };
 
             // 실행
-            Process process = Process.Start(processStartInfo);
+            Process.Start(processStartInfo);
         }
     }
 }

@@ -66,14 +66,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data.Sql
     }
 }
 
-namespace Microsoft.Practices.EnterpriseLibrary.Data.Oracle
-{
-    // SQLDbAgent.cs 가 가져오는 네임스페이스입니다. 이 프로그램은 여기서 쓰는 것이 없습니다.
-    internal static class OracleNamespace
-    {
-    }
-}
-
 namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 {
     public static class ExceptionPolicy

@@ -85,11 +85,11 @@ namespace RenraDex.Grammar.Book01.Biz
                 int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
                 ftp = new FtpClient();
                 ftp.PassiveMode = true;
-                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Connect(timeout, string_ip, int_port);
                 ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
 
                 int cnt = 0;
-                foreach (FtpItem item in ftp.GetDirectoryList(10000, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
+                foreach (FtpItem item in ftp.GetDirectoryList(timeout, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
                 {
                     if (item.ItemType.ToString() == "File")
                     {
@@ -132,7 +132,7 @@ namespace RenraDex.Grammar.Book01.Biz
                 int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
                 ftp = new FtpClient();
                 ftp.PassiveMode = true;
-                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Connect(timeout, string_ip, int_port);
                 ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
                 return ftp;
             }
@@ -173,14 +173,14 @@ namespace RenraDex.Grammar.Book01.Biz
                 int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
                 ftp = new FtpClient();
                 ftp.PassiveMode = true;
-                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Connect(timeout, string_ip, int_port);
                 ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
 
-                foreach (FtpItem item in ftp.GetDirectoryList(10000, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
+                foreach (FtpItem item in ftp.GetDirectoryList(timeout, SystemInfo.AutoupdateServerDir_Grammar_Ssac_01))
                 {
-                    if (item.ItemType.ToString() == "File" && IsPlainFileName(item.Name.ToString()))
+                    if (item.ItemType.ToString() == "File" && IsPlainFileName(item.Name))
                     {
-                        ftp.GetFile(timeout, Path.Combine(Application.StartupPath.Replace("JACareBackup",""), item.Name.ToString()), SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + item.Name.ToString());
+                        ftp.GetFile(timeout, Path.Combine(Application.StartupPath.Replace("JACareBackup",""), item.Name), SystemInfo.AutoupdateServerDir_Grammar_Ssac_01 + item.Name);
                     }
 
                 }
@@ -218,7 +218,7 @@ namespace RenraDex.Grammar.Book01.Biz
                 int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
                 ftp = new FtpClient();
                 ftp.PassiveMode = true;
-                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Connect(timeout, string_ip, int_port);
                 ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
 
                 // 실행 폴더의 파일 목록을 구합니다. 
@@ -270,7 +270,7 @@ namespace RenraDex.Grammar.Book01.Biz
                 int int_port = int.Parse(SystemInfo.AutoupdateServerPort);
                 ftp = new FtpClient();
                 ftp.PassiveMode = true;
-                FtpResponse response = ftp.Connect(timeout, string_ip, int_port);
+                ftp.Connect(timeout, string_ip, int_port);
                 ftp.Login(timeout, SystemInfo.AutoupdateServerUserID, SystemInfo.AutoupdateServerUserPW);
 
                 //FTP Download

@@ -49,7 +49,7 @@ namespace RenraDex.Grammar.Book01.Biz
             }
             else
             {
-                returnString = realServer; ;
+                returnString = realServer;
                 connServer = "RealServer";
             }
             return returnString;

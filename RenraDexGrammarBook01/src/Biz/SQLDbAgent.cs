@@ -1,5 +1,4 @@
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Oracle;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 
 namespace RenraDex.Grammar.Book01.Biz

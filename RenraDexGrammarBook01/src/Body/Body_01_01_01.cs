@@ -602,20 +602,16 @@ namespace RenraDex.Grammar.Book01.Body
                 QuestionSelect.SchoolName = txtSchoolName.Text;
                 QuestionSelect.PaperName = txtPaperName.Text;
 
-                string Ex_Date;
                 // When the exam date is removed, an empty string is stored instead of the date
                 // picker's short-format text.
                 if (chkRemoveExamDt.Checked == false)
                 {
-                    Ex_Date = dtExamDate.Text;
-                    QuestionSelect.ExamDate = Ex_Date;
+                    QuestionSelect.ExamDate = dtExamDate.Text;
                 }
                 else
                 {
-                    Ex_Date = "";
-                    QuestionSelect.ExamDate = Ex_Date;
+                    QuestionSelect.ExamDate = "";
                 }
-                QuestionSelect.ExamDate = Ex_Date;
                 QuestionSelect.SavePaperName = chkSavePaperName.Checked;
                 QuestionSelect.RemoveExamDt = chkRemoveExamDt.Checked;
 
@@ -904,7 +900,7 @@ namespace RenraDex.Grammar.Book01.Body
             // A typed count above the chosen total is capped at that total. The other box then
             // receives the remainder, so the two always add up to the total. With a total of 20,
             // typing 12 here sets the other box to 8.
-            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtQuestionCnt.Text.ToString()))
+            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtQuestionCnt.Text))
             {
                 txtQuestionCnt.Text = cboQuestionCnt.SelectedItem.ToString();
             }
@@ -914,11 +910,11 @@ namespace RenraDex.Grammar.Book01.Body
             // The sender's Name tells which box was edited, because both boxes share this handler.
             if (txtQuestionCnt.Name == "txtQuestionType1Cnt")
             {
-                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtQuestionCnt.Text.ToString())).ToString();
+                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtQuestionCnt.Text)).ToString();
             }
             else
             {
-                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtQuestionCnt.Text.ToString())).ToString();
+                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtQuestionCnt.Text)).ToString();
             }
             #endregion
         }

@@ -120,7 +120,7 @@ namespace RenraDex.Grammar.Book01.Body
             // without exactly that "Prefix_index" form breaks every move button. Buttons
             // are never swapped in ChangeQuestionNo, so this index is always the display
             // slot, not the question's original position.
-            int No = cf.getInt(s.Name.Split('_')[1].ToString());
+            int No = cf.getInt(s.Name.Split('_')[1]);
 
             if (No == 0)
             {
@@ -138,7 +138,7 @@ namespace RenraDex.Grammar.Book01.Body
         private void HwpPrevButton2_ClickEvent(object sender, EventArgs e)
         {
             Button s = (Button)sender;
-            int No = cf.getInt(s.Name.Split('_')[1].ToString());
+            int No = cf.getInt(s.Name.Split('_')[1]);
 
             // Two end checks are needed because the 30 slots are all created up front. The
             // count check covers a full paper, and the visibility check covers a slot
@@ -168,7 +168,7 @@ namespace RenraDex.Grammar.Book01.Body
         private void HwpPrevButton3_ClickEvent(object sender, EventArgs e)
         {
             Button s = (Button)sender;
-            int No = cf.getInt(s.Name.Split('_')[1].ToString());
+            int No = cf.getInt(s.Name.Split('_')[1]);
 
             // The popup works with 1-based numbers, so the slot is shifted by one going in
             // and QuestionMoveNo is shifted back on return.
@@ -279,7 +279,7 @@ namespace RenraDex.Grammar.Book01.Body
         private void HwpPrevButton4_ClickEvent(object sender, EventArgs e)
         {
             Button s = (Button)sender;
-            int No = cf.getInt(s.Name.Split('_')[1].ToString());
+            int No = cf.getInt(s.Name.Split('_')[1]);
             string sPrefix;
 
             // "[서술형]" is exactly five characters, so only a unit name that starts with

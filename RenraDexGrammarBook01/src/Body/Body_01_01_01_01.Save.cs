@@ -92,7 +92,7 @@ namespace RenraDex.Grammar.Book01.Body
             else
             {
                 //기존 파일을 챙겨줍니다.
-                string tmp = QuestionSelect.DB_PaperName;
+                string oldPaperName = QuestionSelect.DB_PaperName;
                 //수정 또는 다른 이름으로 저장을 선택합니다.
                 save_as.ShowDialog(this);
                 //수정일 경우.
@@ -131,7 +131,7 @@ namespace RenraDex.Grammar.Book01.Body
                         return;
                     }
                     //바뀐 이름이 기존 시험지의 이름과 같을 경우 경고
-                    if (tmp == QuestionSelect.DB_PaperName)
+                    if (oldPaperName == QuestionSelect.DB_PaperName)
                     {
                         // The new name matches the loaded paper, so nothing is saved. Choosing
                         // update is the way to overwrite it.
@@ -147,7 +147,7 @@ namespace RenraDex.Grammar.Book01.Body
                         if (DialogResult.OK != MessageBoxEx.Show(this, "같은 이름의 시험지가 있습니다.\r\n저장 시 기존의 시험지는 삭제됩니다.", cf.ProgramTitle, MessageBoxButtons.OKCancel))
                         {
                             //취소하면 아무것도 바꾸지 않고 기존 시험지 이름으로 돌아갑니다.
-                            QuestionSelect.DB_PaperName = tmp;
+                            QuestionSelect.DB_PaperName = oldPaperName;
                             return;
                         }
                         accDB.DeleteMyPaper(QuestionSelect.DB_PaperName);

@@ -16,9 +16,6 @@ namespace RenraDex.Grammar.Book01.Body
         HWP hwp = new HWP();
         AccessDB accDB = new AccessDB();
 
-        /// <summary>
-        /// Unlike the other fields, this comment states that null here means there is no question.
-        /// </summary>
         dynamic axHwpCtrl1;                          //문제1에 PRINT CONROL변수 - 이 변수가 null이면 문제가 없는것이다.
         string[] Q_HWP_File_Path;                   //30개의 문제의 경로                    
         string[] A_HWP_File_Path;                   //30개의 정답의 경로

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RenraDex.Common.Biz;
-using RenraDex.Grammar.Book01.Body;
 using RenraDex.Grammar.Book01.PopUp;
 
 namespace RenraDex.Grammar.Book01.Body
@@ -242,15 +241,15 @@ namespace RenraDex.Grammar.Book01.Body
             // selected, so a click on it deselects and subtracts this unit's counts from the
             // running totals. The reference comparison only works because buttons are assigned the
             // exact shared Image instances from the two arrays.
-            if (btnPb.BackgroundImage == (Bitmap)img_PB_BG_Leave[iUnit])
+            if (btnPb.BackgroundImage == img_PB_BG_Leave[iUnit])
             {
-                btnPb.BackgroundImage = (Bitmap)img_PB_BG_Enter[iUnit];
+                btnPb.BackgroundImage = img_PB_BG_Enter[iUnit];
                 lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) - iCnt);
                 lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) - iEssayCnt);
             }
             else
             {
-                btnPb.BackgroundImage = (Bitmap)img_PB_BG_Leave[iUnit];
+                btnPb.BackgroundImage = img_PB_BG_Leave[iUnit];
                 lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) + iCnt);
                 lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) + iEssayCnt);
             }
@@ -279,7 +278,7 @@ namespace RenraDex.Grammar.Book01.Body
                 // The button is found by the name built in CreateUnitButton, so that naming scheme
                 // must not change without updating this lookup.
                 btnPb = (Button)cf.FindFormObjectByName(this, "btnUnit_" + iBook.ToString() + "_" + i.ToString());
-                iUnit = int.Parse(btnPb.Name.ToString().Split('_')[2]);
+                iUnit = int.Parse(btnPb.Name.Split('_')[2]);
                 
                 // Hidden buttons are units that don't exist for this book at the current level;
                 // skipping them keeps their counts out of the totals.
@@ -297,7 +296,7 @@ namespace RenraDex.Grammar.Book01.Body
                         {
                             QuestionSelect.TextBook_Unit.Rows[iBook].Cells[i].Value = true;
 
-                            btnPb.BackgroundImage = (Bitmap)img_PB_BG_Leave[i];
+                            btnPb.BackgroundImage = img_PB_BG_Leave[i];
 
                             lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) + iCnt);
                             lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) + iEssayCnt);
@@ -306,7 +305,7 @@ namespace RenraDex.Grammar.Book01.Body
                         {
                             QuestionSelect.TextBook_Unit.Rows[iBook].Cells[i].Value = false;
 
-                            btnPb.BackgroundImage = (Bitmap)img_PB_BG_Enter[i];                            
+                            btnPb.BackgroundImage = img_PB_BG_Enter[i];                            
                             lblQuestionBankType1Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType1Cnt.Text) - iCnt);
                             lblQuestionBankType2Cnt.Text = string.Format("{0:n0}", cf.getInt(lblQuestionBankType2Cnt.Text) - iEssayCnt);
                         }
@@ -357,7 +356,7 @@ namespace RenraDex.Grammar.Book01.Body
         private void btnAction_Click(object sender, EventArgs e)
         {
             // 문제은행 선택해주세요.
-            if (lblQuestionBankType1Cnt.Text.ToString() == "0" & lblQuestionBankType2Cnt.Text.ToString() == "0")
+            if (lblQuestionBankType1Cnt.Text == "0" & lblQuestionBankType2Cnt.Text == "0")
             {
                 QuestionRangeChoice obj = new QuestionRangeChoice();
                 obj.ShowDialog(this);
@@ -385,13 +384,11 @@ namespace RenraDex.Grammar.Book01.Body
                 QuestionSelect.SchoolName = txtSchoolName.Text; //학교이름
                 QuestionSelect.PaperName = txtPaperName.Text;   //제시문
 
-                String sDate;
                 if (chkRemoveExamDt.Checked == false)
-                { sDate = dtExamDate.Text; QuestionSelect.ExamDate = sDate; }
+                { QuestionSelect.ExamDate = dtExamDate.Text; }    //날짜
                 else
-                { sDate = ""; QuestionSelect.ExamDate = sDate; }
+                { QuestionSelect.ExamDate = ""; }
                 
-                QuestionSelect.ExamDate = sDate;    //날짜
                 QuestionSelect.SavePaperName = chkSavePaperName.Checked;    //시험지 이름 저장(선택)
                 QuestionSelect.RemoveExamDt = chkRemoveExamDt.Checked;   //날짜 제거(선택)
                 QuestionSelect.QuestionCnt = cf.getInt(cboQuestionCnt.SelectedItem.ToString());     //문항 수
@@ -414,9 +411,9 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void txtQuestionType1Cnt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (character 8) pass, keeping both count boxes parseable as
+            // Only digits and backspace pass, keeping both count boxes parseable as
             // whole numbers.
-            if(!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if(!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
@@ -432,11 +429,11 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void txtQuestionType1Cnt_KeyUp(object sender, KeyEventArgs e)
         {
-            TextBox txtCnt = ((TextBox)sender);
+            TextBox txtCnt = (TextBox)sender;
 
             // An entry larger than the chosen total is clamped to the total, so the other box
             // never goes negative; e.g. total 10 and 12 typed becomes 10 and 0.
-            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtCnt.Text.ToString()))
+            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtCnt.Text))
             {
                 txtCnt.Text = cboQuestionCnt.SelectedItem.ToString();
             }
@@ -445,11 +442,11 @@ namespace RenraDex.Grammar.Book01.Body
             // the remainder so the pair sums to the total.
             if (txtCnt.Name == "txtQuestionType1Cnt")
             {
-                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString())-cf.getInt(txtCnt.Text.ToString())).ToString();
+                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString())-cf.getInt(txtCnt.Text)).ToString();
             }
             else
             {
-                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtCnt.Text.ToString())).ToString();
+                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtCnt.Text)).ToString();
             }            
         }
         #endregion

@@ -171,7 +171,7 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void chkRemoveExamDt_CheckedChanged(object sender, EventArgs e)
         {
-            dtExamDate.Visible = (chkRemoveExamDt.Checked) ? false : true;
+            dtExamDate.Visible = !chkRemoveExamDt.Checked;
 
         }
 
@@ -302,8 +302,8 @@ namespace RenraDex.Grammar.Book01.Body
         #region 텍스트 박스 관련 메소드 : txtQuestionType1Cnt_KeyPress, txtQuestionType1Cnt_KeyUp
         private void txtQuestionType1Cnt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Allows only digits and Backspace (char 8) in the count boxes.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            // Allows only digits and Backspace in the count boxes.
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -318,7 +318,7 @@ namespace RenraDex.Grammar.Book01.Body
         {
             TextBox txtBox = (TextBox)sender;
 
-            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtBox.Text.ToString()))
+            if (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) < cf.getInt(txtBox.Text))
             {
                 txtBox.Text = cboQuestionCnt.SelectedItem.ToString();
             }
@@ -327,11 +327,11 @@ namespace RenraDex.Grammar.Book01.Body
             // remainder.
             if (txtBox.Name == "txtQuestionType1Cnt")
             {
-                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtBox.Text.ToString())).ToString();
+                txtQuestionType2Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtBox.Text)).ToString();
             }
             else
             {
-                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtBox.Text.ToString())).ToString();
+                txtQuestionType1Cnt.Text = (cf.getInt(cboQuestionCnt.SelectedItem.ToString()) - cf.getInt(txtBox.Text)).ToString();
             }
             
         }

@@ -69,8 +69,8 @@ namespace RenraDex.Grammar.Book01.PopUp
 
 		private void txtMoveNum_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// Only digits and backspace (char 8) are let through. Every other key is swallowed.
-			if(char.IsDigit(e.KeyChar) == false && e.KeyChar != (char)8)			
+			// Only digits and backspace are let through. Every other key is swallowed.
+			if(char.IsDigit(e.KeyChar) == false && e.KeyChar != (char)Keys.Back)			
 			{
 				e.Handled = true;				
 			}			
