@@ -13,11 +13,8 @@ using RenraDex.Grammar.UserControls.Button;
 namespace RenraDex.Grammar.Book01.Body
 {
 	/// <summary>
-
 	/// 기본 1 - 1 
-
 	/// </summary>
-
 	public class Body_01_01 : Base_Body
 	{
 
@@ -26,11 +23,8 @@ namespace RenraDex.Grammar.Book01.Body
         private PanelButton pb_Menu03;
 
         /// <summary>
-
         /// Required designer variable.
-
         /// </summary>
-
         private IContainer components = null;
 
 		public Body_01_01()
@@ -76,18 +70,18 @@ namespace RenraDex.Grammar.Book01.Body
 			if (IsInDesignMode()) return;
 			// The background loads from disk on every non-designer load, before the level check,
 			// so level 01 still gets it.
-			this.BackgroundImage = Image.FromFile(base.cf.getImgName("Body0101BG", ""));
+			this.BackgroundImage = Image.FromFile(cf.getImgName("Body0101BG", ""));
 
 			// 1레벨은 클릭 없이 바로 진행이므로 버튼 이미지 설정을 건너뜁니다.
-			if (base.cf.CD_LEVEL == "01")
+			if (cf.CD_LEVEL == "01")
 			{
 				// Level 01 returns here, so pb_Menu01 and pb_Menu02 keep the Visible = false set
 				// in InitializeComponent.
 				return;
 			}
 			// Each button loads its own "Body0101Button" image, "01" and "02".
-			pb_Menu01.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(base.cf.getImgName("Body0101Button", "01"));
-			pb_Menu02.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(base.cf.getImgName("Body0101Button", "02"));
+			pb_Menu01.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(cf.getImgName("Body0101Button", "01"));
+			pb_Menu02.BackGroundImg_Leave = (Bitmap)Bitmap.FromFile(cf.getImgName("Body0101Button", "02"));
             pb_Menu01.Visible = true;
             pb_Menu02.Visible = true;
         }
@@ -95,14 +89,14 @@ namespace RenraDex.Grammar.Book01.Body
 		private void pb_Menu01_Click_PanelButton(object sender, EventArgs e)
 		{
 			
-			base.FormChange(new Body_01_01_01());
+			FormChange(new Body_01_01_01());
 
 		}
 
 		private void pb_Menu02_Click_PanelButton(object sender, EventArgs e)
 		{
 		
-			base.FormChange(new Body_01_01_02());
+			FormChange(new Body_01_01_02());
 
 		}
 
@@ -111,7 +105,7 @@ namespace RenraDex.Grammar.Book01.Body
 			
 			// pb_Menu03 opens the same screen as pb_Menu01 and is visible at every level,
 			// including 01.
-			base.FormChange(new Body_01_01_01());
+			FormChange(new Body_01_01_01());
 
 		}
 
@@ -121,11 +115,8 @@ namespace RenraDex.Grammar.Book01.Body
 
 		#region Windows Form Designer generated code
 		/// <summary>
-
 		/// Clean up any resources being used.
-
 		/// </summary>
-
 		protected override void Dispose( bool disposing )
 		{
 
@@ -141,13 +132,9 @@ namespace RenraDex.Grammar.Book01.Body
 		
 
 		/// <summary>
-
 		/// Required method for Designer support - do not modify
-
 		/// the contents of this method with the code editor.
-
 		/// </summary>
-
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Body_01_01));
