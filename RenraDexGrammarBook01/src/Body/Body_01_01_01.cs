@@ -795,8 +795,8 @@ namespace RenraDex.Grammar.Book01.Body
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // The paper name box holds the level and is passed as the first query argument, and the ticked checkbox
-            // selects the written type "서".
+            // The paper name box holds the level and is passed as the first query argument, and
+            // the ticked checkbox selects the written type "서".
             string level = txtPaperName.Text;
             string type = "";
             if (checkBox1.Checked)
