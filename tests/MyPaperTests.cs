@@ -55,6 +55,14 @@ namespace RenraDex.Tests
             Assert.Equal("한빛학원", QuestionSelect.SchoolName);
             Assert.Equal("2반 중간", QuestionSelect.DB_PaperName);
 
+            // 작은따옴표가 든 이름의 어휘 시험지도 저장한 순서대로 단어를 불러온다.
+            Ui.FreshDb(Ui.Word("V1", "01", "apple", "사과"), Ui.Word("V2", "01", "bread", "빵"), Ui.Word("V3", "01", "cake", "케이크"));
+            db.InsertMyPaper_WORD("어휘", new[] { "V3", "V1", "V2" }, "Tom's words", "", "", "", "'01'");
+            Ui.Answer(f => { Tick(f, "Tom's words"); Ui.Click("pb_Select")(f); });
+            main.MainMenuStrip.Items[1].PerformClick();
+            Ui.Settle();
+            Assert.Equal(new[] { "cake", "apple", "bread" }, ((string[])Ui.Get(Ui.Body(main), "Word_Eng")).Take(3));
+
             main.MainMenuStrip.Items[0].PerformClick();
             Ui.Settle();
             Assert.Equal("", QuestionSelect.MyPaperName);

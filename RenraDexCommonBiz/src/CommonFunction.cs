@@ -70,14 +70,6 @@ namespace RenraDex.Common.Biz
             return text.Substring(start, Math.Min(length, text.Length - start));
         }
 
-        /// <summary>
-        /// 작은따옴표 SQL 리터럴 안에서 쓸 수 있게 만든다.
-        /// </summary>
-        public string SqlParser(string text)
-        {
-            return text == null ? "" : text.Replace("'", "''");
-        }
-
         private static readonly string[] BookNames01 = { "금성(최인철)", "능률(김성곤)", "능률(양현권)", "동아(윤정미)", "동아(이병민)", "미래엔(최연희)", "비상(김진완)", "지학(민찬규)", "천재(이재영)", "천재(정사열)", "YBM(박준언)", "YBM(송미정)" };
         private static readonly string[] BookNames = { "동아(김)", "천재(이)", "천재(정)", "천재(김)", "비상(이)", "미래엔(배)", "YBM(신)", "YBM(박)", "동아(이)", "지학(양)", "교학(권)", "금성(민)" };
 

@@ -190,7 +190,7 @@ namespace RenraDex.Grammar.Book01.Body
             {
                 initQuestionArray();
 
-                dsList = accDB.getMyPaper_Question_WORD(cf.SqlParser(QuestionSelect.MyPaperName));
+                dsList = accDB.getMyPaper_Question_WORD(QuestionSelect.MyPaperName);
 
                 foreach (System.Data.DataRow dr in dsList.Tables[0].Rows)
                 {
