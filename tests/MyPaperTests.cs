@@ -20,6 +20,7 @@ namespace RenraDex.Tests
             Ui.Reset();
             Ui.FreshDb(Ui.Question("A1", "", "010101"), Ui.Question("A2", "", "010101"), Ui.Question("A3", "", "010101"),
                 Ui.Question("W1", "서", "010101"), Ui.Question("W2", "서", "010101"),
+                Ui.Word("V1", "01", "apple", "사과"), Ui.Word("V2", "01", "bread", "빵"), Ui.Word("V3", "01", "cake", "케이크"),
                 "INSERT INTO MY_PAPER VALUES ('지난달', '문법2', 1, '" + DateTime.Now.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss") + "', '', '', '', '010101:')");
             db.InsertMyPaper_GRAMMAR("문법2", new[] { @"q\W2_Q.hwp", null, @"q\A3_Q.hwp", @"q\A1_Q.hwp" }, "2반 중간", "한빛학원", "중간고사", "2026-12-20", "010101:");
             db.InsertMyPaper_GRAMMAR("문법2", new[] { @"q\A2_Q.hwp" }, "3반 기말", "", "", "", "010101:");
@@ -56,7 +57,6 @@ namespace RenraDex.Tests
             Assert.Equal("2반 중간", QuestionSelect.DB_PaperName);
 
             // 작은따옴표가 든 이름의 어휘 시험지도 저장한 순서대로 단어를 불러온다.
-            Ui.FreshDb(Ui.Word("V1", "01", "apple", "사과"), Ui.Word("V2", "01", "bread", "빵"), Ui.Word("V3", "01", "cake", "케이크"));
             db.InsertMyPaper_WORD("어휘", new[] { "V3", "V1", "V2" }, "Tom's words", "", "", "", "'01'");
             Ui.Answer(f => { Tick(f, "Tom's words"); Ui.Click("pb_Select")(f); });
             main.MainMenuStrip.Items[1].PerformClick();
